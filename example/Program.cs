@@ -4,13 +4,16 @@
  */
 using System;
 using System.Linq;
+using System.Reflection;
 using Android.Runtime;
 using Google.Android.Material.ProgressIndicator;
+using AndroidX.RecyclerView.Widget;
 
 static class Example {
 	static void Main ()
 	{
 		ProgressIndicatorJobs ();
+		RecyclerViewJobs ();
 	}
 
 	// A managed indicator: a subclass of the bound abstract class, so it is a Java class of its own.
@@ -73,5 +76,72 @@ static class Example {
 		var wrapped = Java.Lang.Object.GetObject<BaseProgressIndicator> (javaMade, JniHandleOwnership.DoNotTransfer)!;
 		wrapped.TrackThickness = 9;
 		Console.WriteLine ($"  B4 Java-made indicator wrapped as {wrapped.GetType ().Name}, thickness {wrapped.TrackThickness}");
+	}
+
+	// A managed scroller: Java's RecyclerView calls its callbacks while it scrolls.
+	class Scroller : RecyclerView.SmoothScroller {
+		public string Seen = "";
+		protected override void OnStart () => Seen += "start; ";
+		protected override void OnStop () => Seen += "stop";
+		protected override void OnSeekTargetStep (int dx, int dy, RecyclerView.State? state, Action action)
+		{
+			Seen += $"seek {dx},{dy} of {state!.ItemCount} items; ";
+			action.Update (dx * 2, dy * 2, 150, null);
+		}
+		protected override void OnTargetFound (Android.Views.View? view, RecyclerView.State? state, Action action)
+		{
+			Seen += $"found {view?.GetType ().Name}; ";
+			action.JumpTo (state!.TargetScrollPosition);
+		}
+	}
+
+	const string StateClass = "androidx/recyclerview/widget/RecyclerView$State";
+	const string ActionClass = "androidx/recyclerview/widget/RecyclerView$SmoothScroller$Action";
+
+	// Plays the Java side of RecyclerView.State (its item store) and SmoothScroller.Action (update).
+	static void DefineRecyclerViewJava ()
+	{
+		JavaHost.DefineMethod (StateClass, "put.(ILjava/lang/Object;)V", (self, args) => JavaHost.Get (self).Properties ["item:" + args [0]] = args [1]);
+		JavaHost.DefineMethod (StateClass, "get.(I)Ljava/lang/Object;", (self, args) => JavaHost.Get (self).Properties.TryGetValue ("item:" + args [0], out var v) ? v : IntPtr.Zero);
+		JavaHost.DefineMethod (StateClass, "remove.(I)V", (self, args) => JavaHost.Get (self).Properties.Remove ("item:" + args [0]));
+		JavaHost.DefineMethod (ActionClass, "update.(IIILandroid/view/animation/Interpolator;)V", (self, args) => {
+			var props = JavaHost.Get (self).Properties;
+			(props ["Dx"], props ["Dy"], props ["Duration"], props ["Interpolator"]) = (args [0], args [1], args [2], args [3]);
+			return null;
+		});
+	}
+
+	static void RecyclerViewJobs ()
+	{
+		Console.WriteLine ("005 AndroidXRecyclerViewWidget");
+		DefineRecyclerViewJava ();
+		// E1: Java drives a managed scroller through its callbacks.
+		var scroller = new Scroller ();
+		var state = new RecyclerView.State ();
+		JavaHost.Get (state.Handle).Properties ["ItemCount"] = 40;
+		JavaHost.Get (state.Handle).Properties ["TargetScrollPosition"] = 12;
+		var action = JavaHost.Allocate (ActionClass);
+		var view = JavaHost.Allocate ("android/view/View");
+		JavaHost.CallVirtual (scroller.Handle, "onStart.()V");
+		JavaHost.CallVirtual (scroller.Handle, "onSeekTargetStep.(IILandroidx/recyclerview/widget/RecyclerView$State;Landroidx/recyclerview/widget/RecyclerView$SmoothScroller$Action;)V", 3, 4, state.Handle, action);
+		JavaHost.CallVirtual (scroller.Handle, "onTargetFound.(Landroid/view/View;Landroidx/recyclerview/widget/RecyclerView$State;Landroidx/recyclerview/widget/RecyclerView$SmoothScroller$Action;)V", view, state.Handle, action);
+		JavaHost.CallVirtual (scroller.Handle, "onStop.()V");
+		Console.WriteLine ($"  E1 managed scroller saw: {scroller.Seen}");
+		// E1: a scroller made by Java, wrapped by the invoker; its callbacks go on to Java.
+		var javaMade = Java.Lang.Object.GetObject<RecyclerView.SmoothScroller> (JavaHost.NewObject ("androidx/recyclerview/widget/RecyclerView$SmoothScroller"), JniHandleOwnership.DoNotTransfer)!;
+		typeof (RecyclerView.SmoothScroller).GetMethod ("OnStart", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (javaMade, null);
+		Console.WriteLine ($"  E1 Java-made scroller wrapped as {javaMade.GetType ().Name}, OnStart -> {LastCall (javaMade.Handle)}");
+
+		// E2: the action Java handed over, as the scroller left it, then set again.
+		var wrappedAction = Java.Lang.Object.GetObject<RecyclerView.SmoothScroller.Action> (action, JniHandleOwnership.DoNotTransfer)!;
+		Console.WriteLine ($"  E2 action after update: dx {wrappedAction.Dx}, dy {wrappedAction.Dy}, duration {wrappedAction.Duration}; jumpTo -> {JavaHost.CallLog.Last (c => c.Member.StartsWith ("jumpTo")).Arguments [0]}");
+		wrappedAction.Interpolator = Java.Lang.Object.GetObject<Android.Views.Animations.IInterpolator> (JavaHost.Allocate ("android/view/animation/LinearInterpolator"), JniHandleOwnership.DoNotTransfer);
+		Console.WriteLine ($"  E2 interpolator {wrappedAction.Interpolator}");
+		// E2: the state's item count, target, store and flags.
+		state.Put (7, new Java.Lang.String ("payload"));
+		var stored = state.Get (7);
+		state.Remove (7);
+		JavaHost.Get (state.Handle).Properties ["PreLayout"] = true;
+		Console.WriteLine ($"  E2 state: {state.ItemCount} items, target {state.TargetScrollPosition}, put/get {stored}, after remove {state.Get (7)?.ToString () ?? "null"}, pre-layout {state.IsPreLayout}, measuring {state.IsMeasuring}");
 	}
 }

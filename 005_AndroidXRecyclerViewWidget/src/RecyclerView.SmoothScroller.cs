@@ -110,9 +110,162 @@ namespace AndroidX.RecyclerView.Widget
             }
         }
 
+        // Metadata.xml XPath class reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller']"
+        [global::Android.Runtime.Register ("androidx/recyclerview/widget/RecyclerView$SmoothScroller", DoNotGenerateAcw=true)]
         public abstract partial class SmoothScroller : global::Java.Lang.Object {
+
+            static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/recyclerview/widget/RecyclerView$SmoothScroller", typeof (global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller));
+
+            static Delegate cb_onStart;
+            static Delegate cb_onStop;
+            static Delegate cb_onSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_;
+            static Delegate cb_onTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_;
+
+            internal static IntPtr class_ref {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override global::System.Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
+            protected SmoothScroller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+            {
+            }
+
+            // Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller']/constructor[@name='RecyclerView.SmoothScroller' and count(parameter)=0]"
+            [Register (".ctor", "()V", "")]
+            public unsafe SmoothScroller () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                    return;
+
+                // The runtime type makes a managed subclass its own Java type, so Java's calls of
+                // the abstract methods come back to its overrides.
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+            }
+
+#pragma warning disable 0169
+            static Delegate GetOnStartHandler ()
+            {
+                if (cb_onStart == null)
+                    cb_onStart = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnStart);
+                return cb_onStart;
+            }
+
+            static void n_OnStart (IntPtr jnienv, IntPtr native__this)
+            {
+                var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                __this.OnStart ();
+            }
+#pragma warning restore 0169
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller']/method[@name='onStart' and count(parameter)=0]"
+            [Register ("onStart", "()V", "GetOnStartHandler")]
+            protected abstract void OnStart ();
+
+#pragma warning disable 0169
+            static Delegate GetOnStopHandler ()
+            {
+                if (cb_onStop == null)
+                    cb_onStop = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnStop);
+                return cb_onStop;
+            }
+
+            static void n_OnStop (IntPtr jnienv, IntPtr native__this)
+            {
+                var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                __this.OnStop ();
+            }
+#pragma warning restore 0169
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller']/method[@name='onStop' and count(parameter)=0]"
+            [Register ("onStop", "()V", "GetOnStopHandler")]
+            protected abstract void OnStop ();
+
+#pragma warning disable 0169
+            static Delegate GetOnSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_Handler ()
+            {
+                if (cb_onSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_ == null)
+                    cb_onSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIILL_V) n_OnSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_);
+                return cb_onSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_;
+            }
+
+            static void n_OnSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, IntPtr native_p3)
+            {
+                var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                var p2 = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.State> (native_p2, JniHandleOwnership.DoNotTransfer);
+                var p3 = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller.Action> (native_p3, JniHandleOwnership.DoNotTransfer);
+                __this.OnSeekTargetStep (p0, p1, p2, p3!);
+            }
+#pragma warning restore 0169
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller']/method[@name='onSeekTargetStep' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='androidx.recyclerview.widget.RecyclerView.State'] and parameter[4][@type='androidx.recyclerview.widget.RecyclerView.SmoothScroller.Action']]"
+            [Register ("onSeekTargetStep", "(IILandroidx/recyclerview/widget/RecyclerView$State;Landroidx/recyclerview/widget/RecyclerView$SmoothScroller$Action;)V", "GetOnSeekTargetStep_IILandroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_Handler")]
+            protected abstract void OnSeekTargetStep (int p0, int p1, global::AndroidX.RecyclerView.Widget.RecyclerView.State? p2, global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller.Action p3);
+
+#pragma warning disable 0169
+            static Delegate GetOnTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_Handler ()
+            {
+                if (cb_onTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_ == null)
+                    cb_onTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_OnTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_);
+                return cb_onTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_;
+            }
+
+            static void n_OnTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+            {
+                var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+                var p1 = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.State> (native_p1, JniHandleOwnership.DoNotTransfer);
+                var p2 = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller.Action> (native_p2, JniHandleOwnership.DoNotTransfer);
+                __this.OnTargetFound (p0, p1, p2!);
+            }
+#pragma warning restore 0169
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller']/method[@name='onTargetFound' and count(parameter)=3 and parameter[1][@type='android.view.View'] and parameter[2][@type='androidx.recyclerview.widget.RecyclerView.State'] and parameter[3][@type='androidx.recyclerview.widget.RecyclerView.SmoothScroller.Action']]"
+            [Register ("onTargetFound", "(Landroid/view/View;Landroidx/recyclerview/widget/RecyclerView$State;Landroidx/recyclerview/widget/RecyclerView$SmoothScroller$Action;)V", "GetOnTargetFound_Landroid_view_View_Landroidx_recyclerview_widget_RecyclerView_State_Landroidx_recyclerview_widget_RecyclerView_SmoothScroller_Action_Handler")]
+            protected abstract void OnTargetFound (global::Android.Views.View? p0, global::AndroidX.RecyclerView.Widget.RecyclerView.State? p1, global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller.Action p2);
+
             // Metadata.xml XPath class reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.SmoothScroller.Action']"
+            [global::Android.Runtime.Register ("androidx/recyclerview/widget/RecyclerView$SmoothScroller$Action", DoNotGenerateAcw=true)]
             public partial class Action : global::Java.Lang.Object {
+
+                static Delegate cb_setDuration_I;
+                static Delegate cb_getDx;
+                static Delegate cb_setDx_I;
+                static Delegate cb_getDy;
+                static Delegate cb_setDy_I;
+                static Delegate cb_getInterpolator;
+                static Delegate cb_setInterpolator_Landroid_view_animation_Interpolator_;
+                static Delegate cb_jumpTo_I;
+                static Delegate cb_update_IIILandroid_view_animation_Interpolator_;
+
+                public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+                    get { return _members; }
+                }
+
+                protected override IntPtr ThresholdClass {
+                    get { return _members.JniPeerType.PeerReference.Handle; }
+                }
+
+                protected override global::System.Type ThresholdType {
+                    get { return _members.ManagedPeerType; }
+                }
+
+                // Wraps an action that the Java side made and passes to the scroller's callbacks.
+                protected Action (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+                {
+                }
 
                 /// <summary>
                 /// Resolves the Java class and caches method IDs by the name-and-signature keys
@@ -427,6 +580,8 @@ namespace AndroidX.RecyclerView.Widget
             static Delegate cb_willRunPredictiveAnimations;
             static Delegate cb_willRunSimpleAnimations;
 
+            static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/recyclerview/widget/RecyclerView$State", typeof (global::AndroidX.RecyclerView.Widget.RecyclerView.State));
+
             /// <summary>
             /// Global handle of the resolved Java class. It belongs to the peer-members cache and
             /// must not be deleted by callers.
@@ -461,7 +616,7 @@ namespace AndroidX.RecyclerView.Widget
 
             // Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.State']/constructor[@name='RecyclerView.State' and count(parameter)=0]"
             [Register (".ctor", "()V", "")]
-            public State () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe State () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A subclass activated from Java arrives with a handle already set. In that case
                 // the object exists and must not be constructed a second time.
@@ -800,6 +955,14 @@ namespace AndroidX.RecyclerView.Widget
                 return __this.WillRunPredictiveAnimations ();
             }
 #pragma warning restore 0169
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.State']/method[@name='willRunSimpleAnimations' and count(parameter)=0]"
+            [Register ("willRunSimpleAnimations", "()Z", "GetWillRunSimpleAnimationsHandler")]
+            public virtual unsafe bool WillRunSimpleAnimations ()
+            {
+                const string __id = "willRunSimpleAnimations.()Z";
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+            }
 
 #pragma warning disable 0169
             /// <summary>

@@ -50,4 +50,10 @@ namespace Android.Views.Animations {
 	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw=true)]
 	public interface IInterpolator : IJavaObject {
 	}
+
+	// Wraps a Java interpolator (GetObject<IInterpolator>); the host's plain peer for the interface.
+	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw=true)]
+	internal sealed class IInterpolatorInvoker : Java.Lang.Object, IInterpolator {
+		public IInterpolatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
 }

@@ -17,6 +17,7 @@ public delegate void _JniMarshal_PPIIFJ_V (IntPtr p0, IntPtr p1, int p2, int p3,
 public delegate long _JniMarshal_PPIIIIIIIII_J (IntPtr p0, IntPtr p1, int p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, int p10);
 public delegate void _JniMarshal_PPIIII_V (IntPtr p0, IntPtr p1, int p2, int p3, int p4, int p5);
 public delegate void _JniMarshal_PPIIIL_V (IntPtr p0, IntPtr p1, int p2, int p3, int p4, IntPtr p5);
+public delegate void _JniMarshal_PPIILL_V (IntPtr p0, IntPtr p1, int p2, int p3, IntPtr p4, IntPtr p5);
 public delegate IntPtr _JniMarshal_PPII_L (IntPtr p0, IntPtr p1, int p2, int p3);
 public delegate bool _JniMarshal_PPII_Z (IntPtr p0, IntPtr p1, int p2, int p3);
 public delegate void _JniMarshal_PPILL_V (IntPtr p0, IntPtr p1, int p2, IntPtr p3, IntPtr p4);
@@ -55,6 +56,7 @@ public delegate IntPtr _JniMarshal_PPLLLI_L (IntPtr p0, IntPtr p1, IntPtr p2, In
 public delegate void _JniMarshal_PPLLLI_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, int p5);
 public delegate IntPtr _JniMarshal_PPLLLLF_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, float p6);
 public delegate int _JniMarshal_PPLLL_I (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+public delegate void _JniMarshal_PPLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 public delegate void _JniMarshal_PPLLZ_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4);
 public delegate int _JniMarshal_PPLL_I (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
 public delegate IntPtr _JniMarshal_PPLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
