@@ -3,16 +3,19 @@
  * (stubs/AndroidHost), printing what comes back. Where Java code would act, JavaHost plays it.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.Runtime;
 using Google.Android.Material.ProgressIndicator;
+using AndroidX.Preference;
 using AndroidX.RecyclerView.Widget;
 
 static class Example {
 	static void Main ()
 	{
 		ProgressIndicatorJobs ();
+		PreferenceJobs ();
 		RecyclerViewJobs ();
 	}
 
@@ -76,6 +79,172 @@ static class Example {
 		var wrapped = Java.Lang.Object.GetObject<BaseProgressIndicator> (javaMade, JniHandleOwnership.DoNotTransfer)!;
 		wrapped.TrackThickness = 9;
 		Console.WriteLine ($"  B4 Java-made indicator wrapped as {wrapped.GetType ().Name}, thickness {wrapped.TrackThickness}");
+	}
+
+	// A managed group: Java asks it before adding a child and whether it shares its children's screen.
+	class Screen : PreferenceGroup {
+		public string Saved = "";
+		public Screen (Android.Content.Context context) : base (context, null) {}
+		protected override bool OnPrepareAddPreference (Preference? preference) => JavaHost.Get (preference!.Handle).Properties ["Key"] as string != "hidden";
+		protected override bool IsOnSameScreenAsChildren => false;
+		protected override void DispatchSaveInstanceState (Android.OS.Bundle? container)
+		{
+			Saved += "managed save; ";
+			base.DispatchSaveInstanceState (container);
+		}
+		public void Restore (Android.OS.Bundle container) => DispatchRestoreInstanceState (container);
+	}
+
+	class ExpandListener : Java.Lang.Object, PreferenceGroup.IOnExpandButtonClickListener {
+		public int Clicks;
+		public void OnExpandButtonClick () => Clicks++;
+	}
+
+	// A managed store: Java's reads and writes of the values land in its dictionary.
+	class MemoryStore : PreferenceDataStore {
+		public readonly Dictionary<string, object?> Values = new Dictionary<string, object?> ();
+		T Read<T> (string? key, T defValue) => Values.TryGetValue (key!, out var v) ? (T) v! : defValue;
+		public override void PutString (string? key, string? value) => Values [key!] = value;
+		public override string? GetString (string? key, string? defValue) => Read (key, defValue);
+		public override void PutStringSet (string? key, ICollection<string>? values) => Values [key!] = values!.ToList ();
+		public override ICollection<string>? GetStringSet (string? key, ICollection<string>? defValues) => Read (key, defValues);
+		public override void PutInt (string? key, int value) => Values [key!] = value;
+		public override int GetInt (string? key, int defValue) => Read (key, defValue);
+		public override void PutLong (string? key, long value) => Values [key!] = value;
+		public override long GetLong (string? key, long defValue) => Read (key, defValue);
+		public override void PutFloat (string? key, float value) => Values [key!] = value;
+		public override float GetFloat (string? key, float defValue) => Read (key, defValue);
+		public override void PutBoolean (string? key, bool value) => Values [key!] = value;
+	}
+
+	const string GroupClass = "androidx/preference/PreferenceGroup";
+	const string DataStoreClass = "androidx/preference/PreferenceDataStore";
+
+	static List<IntPtr> Children (IntPtr group)
+	{
+		var props = JavaHost.Get (group).Properties;
+		if (!props.TryGetValue ("children", out var list))
+			props ["children"] = list = new List<IntPtr> ();
+		return (List<IntPtr>) list!;
+	}
+
+	static string? KeyOf (IntPtr preference) => JavaHost.Get (preference).Properties.TryGetValue ("Key", out var key) ? (string?) key : null;
+
+	static IntPtr Find (IntPtr group, string key)
+	{
+		foreach (var child in Children (group)) {
+			if (KeyOf (child) == key)
+				return child;
+			var found = Find (child, key);
+			if (found != IntPtr.Zero)
+				return found;
+		}
+		return IntPtr.Zero;
+	}
+
+	// Plays the Java side of PreferenceGroup (its children, save and restore) and of PreferenceDataStore's defaults.
+	static void DefinePreferenceJava ()
+	{
+		JavaHost.DefineMethod (GroupClass, "addPreference.(Landroidx/preference/Preference;)Z", (self, args) => {
+			if (!(bool) JavaHost.CallVirtual (self, "onPrepareAddPreference.(Landroidx/preference/Preference;)Z", args [0])!)
+				return false;
+			Children (self).Add ((IntPtr) args [0]!);
+			return true;
+		});
+		JavaHost.DefineMethod (GroupClass, "onPrepareAddPreference.(Landroidx/preference/Preference;)Z", (self, args) => true);
+		JavaHost.DefineMethod (GroupClass, "addItemFromInflater.(Landroidx/preference/Preference;)V", (self, args) => JavaHost.CallVirtual (self, "addPreference.(Landroidx/preference/Preference;)Z", args [0]));
+		JavaHost.DefineMethod (GroupClass, "removePreference.(Landroidx/preference/Preference;)Z", (self, args) => Children (self).Remove ((IntPtr) args [0]!));
+		JavaHost.DefineMethod (GroupClass, "removeAll.()V", (self, args) => { Children (self).Clear (); return null; });
+		JavaHost.DefineMethod (GroupClass, "getPreferenceCount.()I", (self, args) => Children (self).Count);
+		JavaHost.DefineMethod (GroupClass, "getPreference.(I)Landroidx/preference/Preference;", (self, args) => Children (self) [(int) args [0]!]);
+		JavaHost.DefineMethod (GroupClass, "findPreference.(Ljava/lang/CharSequence;)Landroidx/preference/Preference;", (self, args) => Find (self, (string) JavaHost.Get ((IntPtr) args [0]!).Content!));
+		JavaHost.DefineMethod (GroupClass, "removePreferenceRecursively.(Ljava/lang/CharSequence;)Z", (self, args) => {
+			var child = Find (self, (string) JavaHost.Get ((IntPtr) args [0]!).Content!);
+			return child != IntPtr.Zero && (bool) JavaHost.CallVirtual (JavaHost.Get (child).Properties ["Parent"] is IntPtr parent ? parent : self, "removePreference.(Landroidx/preference/Preference;)Z", child)!;
+		});
+		JavaHost.DefineMethod (GroupClass, "dispatchSaveInstanceState.(Landroid/os/Bundle;)V", (self, args) => JavaHost.Get ((IntPtr) args [0]!).Properties ["children"] = Children (self).Select (KeyOf).ToArray ());
+		JavaHost.DefineMethod (GroupClass, "dispatchRestoreInstanceState.(Landroid/os/Bundle;)V", (self, args) => JavaHost.Get (self).Properties ["restored"] = JavaHost.Get ((IntPtr) args [0]!).Properties ["children"]);
+		JavaHost.DefineMethod (DataStoreClass, "getBoolean.(Ljava/lang/String;Z)Z", (self, args) => args [1]);
+	}
+
+	static IntPtr Preference (Android.Content.Context context, string key, IntPtr parent = default)
+	{
+		var category = new PreferenceCategory (context);
+		JavaHost.Get (category.Handle).Properties ["Key"] = key;
+		JavaHost.Get (category.Handle).Properties ["Parent"] = parent;
+		return category.Handle;
+	}
+
+	static void PreferenceJobs ()
+	{
+		Console.WriteLine ("003 AndroidXPreference");
+		DefinePreferenceJava ();
+		var context = Java.Lang.Object.GetObject<Android.Content.Context> (JavaHost.Allocate ("android/content/Context"), JniHandleOwnership.DoNotTransfer)!;
+		// C1: children added, found, got, removed.
+		var screen = new Screen (context);
+		var wifi = Java.Lang.Object.GetObject<PreferenceCategory> (Preference (context, "wifi"), JniHandleOwnership.DoNotTransfer)!;
+		var sound = Java.Lang.Object.GetObject<PreferenceCategory> (Preference (context, "sound"), JniHandleOwnership.DoNotTransfer)!;
+		var volume = Java.Lang.Object.GetObject<PreferenceCategory> (Preference (context, "volume", sound.Handle), JniHandleOwnership.DoNotTransfer)!;
+		screen.AddPreference (wifi);
+		screen.AddPreference (sound);
+		sound.AddPreference (volume);
+		Console.WriteLine ($"  C1 {screen.PreferenceCount} children, [1] is sound {screen.GetPreference (1) == sound}, find volume {screen.FindPreference ("volume") == volume}");
+		var recursive = screen.RemovePreferenceRecursively ("volume");
+		var removed = screen.RemovePreference (wifi);
+		Console.WriteLine ($"  C1 removed volume recursively {recursive} (sound has {sound.PreferenceCount}), removed wifi {removed}, again {screen.RemovePreference (wifi)}, find volume {screen.FindPreference ("volume")?.ToString () ?? "null"}");
+		screen.RemoveAll ();
+		Console.WriteLine ($"  C1 after remove all {screen.PreferenceCount}");
+
+		// C2: the group's settings; Java asks the managed group before it adds a child.
+		screen.OrderingAsAdded = false;
+		screen.InitialExpandedChildrenCount = 3;
+		JavaHost.Get (screen.Handle).Properties ["Attached"] = true;
+		screen.AddItemFromInflater (Java.Lang.Object.GetObject<PreferenceCategory> (Preference (context, "hidden"), JniHandleOwnership.DoNotTransfer));
+		screen.AddItemFromInflater (wifi);
+		var sameScreen = JavaHost.CallVirtual (screen.Handle, "isOnSameScreenAsChildren.()Z");
+		Console.WriteLine ($"  C2 ordering as added {screen.OrderingAsAdded}, expanded {screen.InitialExpandedChildrenCount}, attached {screen.IsAttached}, same screen {sameScreen}, inflated children {screen.PreferenceCount} ({screen.GetPreference (0) == wifi})");
+
+		// C3: Java clicks the expand button; the event's handler and a listener get it.
+		var clicks = 0;
+		EventHandler onClick = (sender, e) => clicks++;
+		screen.ExpandButtonClick += onClick;
+		JavaHost.CallVirtual (screen.OnExpandButtonClickListener!.Handle, "onExpandButtonClick.()V");
+		screen.ExpandButtonClick -= onClick;
+		var listener = new ExpandListener ();
+		screen.OnExpandButtonClickListener = listener;
+		JavaHost.CallVirtual (((Java.Lang.Object) screen.OnExpandButtonClickListener!).Handle, "onExpandButtonClick.()V");
+		Console.WriteLine ($"  C3 event got {clicks} click, listener got {listener.Clicks}");
+
+		// C4: Java saves the group's state into a Bundle through the managed override, then restores it.
+		var bundle = new Android.OS.Bundle ();
+		JavaHost.CallVirtual (screen.Handle, "dispatchSaveInstanceState.(Landroid/os/Bundle;)V", bundle.Handle);
+		screen.Restore (bundle);
+		Console.WriteLine ($"  C4 {screen.Saved}restored children {string.Join (",", (string?[]) JavaHost.Get (screen.Handle).Properties ["restored"]!)}");
+
+		// C5: a category made with each constructor.
+		var categories = new [] {
+			new PreferenceCategory (context), new PreferenceCategory (context, null),
+			new PreferenceCategory (context, null, 1), new PreferenceCategory (context, null, 1, 2),
+		};
+		Console.WriteLine ($"  C5 {string.Join ("; ", categories.Select (c => JavaHost.CallLog.Last (x => x.Self == c.Handle).Member))}");
+
+		// C6: Java writes and reads through a managed store; its boolean read falls to Java's default.
+		var store = new MemoryStore ();
+		IntPtr J (string text) => JNIEnv.NewString (text);
+		JavaHost.CallVirtual (store.Handle, "putString.(Ljava/lang/String;Ljava/lang/String;)V", J ("name"), J ("Ada"));
+		JavaHost.CallVirtual (store.Handle, "putStringSet.(Ljava/lang/String;Ljava/util/Set;)V", J ("tags"), JavaSet<string>.ToLocalJniHandle (new [] { "a", "b" }));
+		JavaHost.CallVirtual (store.Handle, "putInt.(Ljava/lang/String;I)V", J ("count"), 3);
+		JavaHost.CallVirtual (store.Handle, "putLong.(Ljava/lang/String;J)V", J ("big"), 1L << 40);
+		JavaHost.CallVirtual (store.Handle, "putFloat.(Ljava/lang/String;F)V", J ("ratio"), 0.25f);
+		JavaHost.CallVirtual (store.Handle, "putBoolean.(Ljava/lang/String;Z)V", J ("on"), true);
+		var name = JNIEnv.GetString ((IntPtr) JavaHost.CallVirtual (store.Handle, "getString.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", J ("name"), IntPtr.Zero)!, JniHandleOwnership.DoNotTransfer);
+		var tags = JavaSet<string>.FromJniHandle ((IntPtr) JavaHost.CallVirtual (store.Handle, "getStringSet.(Ljava/lang/String;Ljava/util/Set;)Ljava/util/Set;", J ("tags"), IntPtr.Zero)!, JniHandleOwnership.DoNotTransfer)!;
+		var count = JavaHost.CallVirtual (store.Handle, "getInt.(Ljava/lang/String;I)I", J ("count"), 0);
+		var big = JavaHost.CallVirtual (store.Handle, "getLong.(Ljava/lang/String;J)J", J ("big"), 0L);
+		var ratio = JavaHost.CallVirtual (store.Handle, "getFloat.(Ljava/lang/String;F)F", J ("ratio"), 0f);
+		var on = JavaHost.CallVirtual (store.Handle, "getBoolean.(Ljava/lang/String;Z)Z", J ("on"), false);
+		Console.WriteLine ($"  C6 store holds {string.Join (", ", store.Values.Select (v => v.Key + "=" + (v.Value is List<string> l ? string.Join ("|", l) : v.Value)))}");
+		Console.WriteLine ($"  C6 Java reads {name}, {string.Join ("|", tags)}, {count}, {big}, {ratio}, boolean from Java's default {on}");
 	}
 
 	// A managed scroller: Java's RecyclerView calls its callbacks while it scrolls.

@@ -50,7 +50,7 @@ namespace AndroidX.Preference
 		/// &lt;init&gt;
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public PreferenceDataStore () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PreferenceDataStore () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass created from the Java side already has a handle by the time this runs;
 			// creating a second Java instance would leave two peers for one object.

@@ -376,7 +376,7 @@ namespace Android.Runtime {
 		public static object? Call ((Type type, string connector) handler, IntPtr self, object?[] args, string sig)
 		{
 			var parts = handler.connector.Split (':');
-			var owner = parts.Length > 1 ? TypeRegistry.ByFullName (parts [1].Split (',') [0].Trim ()) ?? handler.type : handler.type;
+			var owner = parts.Length > 1 ? TypeRegistry.ByFullName (parts [1].Split (',') [0].Trim ().Replace ('/', '+')) ?? handler.type : handler.type;
 			var get = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException (owner.FullName, parts [0]);
 			var callback = (Delegate) get.Invoke (null, null)!;
