@@ -8,15 +8,94 @@ using System.Linq;
 using System.Reflection;
 using Android.Runtime;
 using Google.Android.Material.ProgressIndicator;
+using AndroidX.Core.View.Accessibility;
 using AndroidX.Preference;
 using AndroidX.RecyclerView.Widget;
 
 static class Example {
 	static void Main ()
 	{
+		AccessibilityJobs ();
 		ProgressIndicatorJobs ();
 		PreferenceJobs ();
 		RecyclerViewJobs ();
+	}
+
+	// A managed node: Java asks it for its text, role and checked state and gets its own answers.
+	class CustomNode : AccessibilityNodeInfoCompat {
+		public CustomNode () : base (null) {}
+		public override Java.Lang.ICharSequence? TextFormatted => new Java.Lang.String ("custom text");
+		public override Java.Lang.ICharSequence? RoleDescriptionFormatted => new Java.Lang.String ("dial");
+		public override bool Checked => true;
+	}
+
+	const string NodeClass = "androidx/core/view/accessibility/AccessibilityNodeInfoCompat";
+
+	static T Wrap<T> (string javaClass) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (JavaHost.Allocate (javaClass), JniHandleOwnership.DoNotTransfer)!;
+
+	// Plays the Java side of AccessibilityNodeInfoCompat's children and actions.
+	static void DefineAccessibilityJava ()
+	{
+		JavaBody addChild = (self, args) => JavaHost.Get (self).Properties ["ChildCount"] = (int) (JavaHost.Get (self).Properties.GetValueOrDefault ("ChildCount") ?? 0) + 1;
+		JavaHost.DefineMethod (NodeClass, "addChild.(Landroid/view/View;)V", addChild);
+		JavaHost.DefineMethod (NodeClass, "addChild.(Landroid/view/View;I)V", addChild);
+		JavaHost.DefineMethod (NodeClass, "addAction.(I)V", (self, args) => JavaHost.Get (self).Properties ["Actions"] = (int) (JavaHost.Get (self).Properties.GetValueOrDefault ("Actions") ?? 0) | (int) args [0]!);
+		JavaHost.DefineMethod (NodeClass, "addAction.(Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityActionCompat;)V", (self, args) => {
+			var props = JavaHost.Get (self).Properties;
+			if (!props.ContainsKey ("ActionList"))
+				props ["ActionList"] = JavaHost.Allocate ("java/util/ArrayList", new List<object?> ());
+			((List<object?>) JavaHost.Get ((IntPtr) props ["ActionList"]!).Content!).Add (args [0]);
+			return null;
+		});
+	}
+
+	static void AccessibilityJobs ()
+	{
+		Console.WriteLine ("001 AndroidXCoreViewAccessibility");
+		DefineAccessibilityJava ();
+		var node = new AccessibilityNodeInfoCompat (Wrap<Java.Lang.Object> ("android/view/accessibility/AccessibilityNodeInfo"));
+		// A1: the node's description, in string and ICharSequence forms.
+		node.Text = "OK";
+		node.PaneTitle = "Settings";
+		node.RoleDescription = "button";
+		node.StateDescriptionFormatted = new Java.Lang.String ("pressed");
+		node.TooltipText = "Confirm";
+		node.ClassNameFormatted = new Java.Lang.String ("android.widget.Button");
+		node.ViewIdResourceName = "app:id/ok";
+		node.UniqueId = "node-1";
+		Console.WriteLine ($"  A1 text {node.TextFormatted}, pane {node.PaneTitle}, role {node.RoleDescriptionFormatted}, state {node.StateDescription}, tooltip {node.TooltipTextFormatted}, class {node.ClassName}, view id {node.ViewIdResourceName}, unique id {node.UniqueId}");
+
+		// A2: the state flags.
+		node.Checkable = node.Checked = node.Clickable = node.Selected = node.Scrollable = true;
+		node.Password = node.VisibleToUser = node.AccessibilityFocused = node.AccessibilityDataSensitive = true;
+		node.ScreenReaderFocusable = node.ShowingHintText = node.TextEntryKey = node.TextSelectable = true;
+		Console.WriteLine ($"  A2 checkable {node.Checkable}, checked {node.Checked}, clickable {node.Clickable}, selected {node.Selected}, scrollable {node.Scrollable}, password {node.Password}, visible {node.VisibleToUser}, focused {node.AccessibilityFocused}, sensitive {node.AccessibilityDataSensitive}, reader focusable {node.ScreenReaderFocusable}, hint {node.ShowingHintText}, entry key {node.TextEntryKey}, selectable {node.TextSelectable}");
+
+		// A3: structure as Java reports it.
+		var parent = new AccessibilityNodeInfoCompat (null);
+		var next = new AccessibilityNodeInfoCompat (null);
+		node.AddChild (Wrap<Android.Views.View> ("android/view/View"));
+		node.AddChild (Wrap<Android.Views.View> ("android/view/View"), 4);
+		var props = JavaHost.Get (node.Handle).Properties;
+		(props ["Parent"], props ["TraversalBefore"], props ["TraversalAfter"]) = (parent.Handle, next.Handle, parent.Handle);
+		(props ["Window"], props ["WindowId"], props ["TextSelectionStart"], props ["TextSelectionEnd"]) = (JavaHost.Allocate ("androidx/core/view/accessibility/AccessibilityWindowInfoCompat"), 7, 1, 3);
+		Console.WriteLine ($"  A3 {node.ChildCount} children, parent {node.Parent == parent}, before {node.TraversalBefore == next}, after {node.TraversalAfter == parent}, window {node.Window.GetType ().Name} {node.WindowId}, selection {node.TextSelectionStart}-{node.TextSelectionEnd}");
+
+		// A4: actions, extras, range and touch-delegate info.
+		var click = Wrap<AccessibilityNodeInfoCompat.AccessibilityActionCompat> ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityActionCompat");
+		node.AddAction (click);
+		node.AddAction (0x10);
+		node.AddAction (0x20);
+		node.AvailableExtraData = new List<string> { "android.view.accessibility.extra.DATA_TEXT_CHARACTER_LOCATION_KEY" };
+		node.RangeInfo = Wrap<AccessibilityNodeInfoCompat.RangeInfoCompat> ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat$RangeInfoCompat");
+		node.TouchDelegateInfo = Wrap<AccessibilityNodeInfoCompat.TouchDelegateInfoCompat> ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat$TouchDelegateInfoCompat");
+		Console.WriteLine ($"  A4 action list [{string.Join (", ", node.ActionList.Select (a => a == click))}], actions 0x{node.Actions:x}, extras {string.Join (",", node.AvailableExtraData)}, range {node.RangeInfo!.GetType ().Name}, touch delegate {node.TouchDelegateInfo.GetType ().Name}");
+
+		// A5: Java reads properties of a managed node and gets the overrides' answers.
+		var custom = new CustomNode ();
+		var text = JavaHost.CallVirtual (custom.Handle, "getText.()Ljava/lang/CharSequence;");
+		var role = JavaHost.CallVirtual (custom.Handle, "getRoleDescription.()Ljava/lang/CharSequence;");
+		Console.WriteLine ($"  A5 Java reads text {JavaHost.Get ((IntPtr) text!).Content}, role {JavaHost.Get ((IntPtr) role!).Content}, checked {JavaHost.CallVirtual (custom.Handle, "isChecked.()Z")}, and the Java default for clickable {JavaHost.CallVirtual (custom.Handle, "isClickable.()Z")}");
 	}
 
 	// A managed indicator: a subclass of the bound abstract class, so it is a Java class of its own.

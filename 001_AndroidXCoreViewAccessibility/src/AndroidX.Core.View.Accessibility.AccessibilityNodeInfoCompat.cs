@@ -786,5 +786,21 @@ namespace AndroidX.Core.View.Accessibility {
       __this.AddSpansToExtras (text, view);
     }
 #pragma warning restore 0169
+
+    // Metadata.xml XPath method reference: path="/android-support/class[@name='AccessibilityNodeInfoCompat']/method[@name='addSpansToExtras' and count(parameter)=2 and parameter[1][@type='java.lang.CharSequence'] and parameter[2][@type='android.view.View']]"
+    [Register ("addSpansToExtras", "(Ljava/lang/CharSequence;Landroid/view/View;)V", "GetAddSpansToExtras_Ljava_lang_CharSequence_Landroid_view_View_Handler")]
+    public virtual unsafe void AddSpansToExtras (Java.Lang.ICharSequence? text, global::Android.Views.View? view) {
+      IntPtr native_text = CharSequence.ToLocalJniHandle (text);
+      try {
+        JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+        __args [0] = new JniArgumentValue (native_text);
+        __args [1] = new JniArgumentValue (view == null ? IntPtr.Zero : view.Handle);
+        _members.InstanceMethods.InvokeVirtualVoidMethod ("addSpansToExtras.(Ljava/lang/CharSequence;Landroid/view/View;)V", this, __args);
+      } finally {
+        JNIEnv.DeleteLocalRef (native_text);
+        GC.KeepAlive (text);
+        GC.KeepAlive (view);
+      }
+    }
   }
 }

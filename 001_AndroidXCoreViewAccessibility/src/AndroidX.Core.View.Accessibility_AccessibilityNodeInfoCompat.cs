@@ -16,8 +16,6 @@ using Java.Interop;
 
 namespace AndroidX.Core.View.Accessibility {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']"
-	[global::Android.Runtime.Register ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat", DoNotGenerateAcw=true)]
 	public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object {
 
 		/// <summary>
@@ -468,6 +466,8 @@ namespace AndroidX.Core.View.Accessibility {
 		/// The JNI handle of the Java class object from the peer table, for internal code that
 		/// needs the class reference itself.
 		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat", typeof (AccessibilityNodeInfoCompat));
+
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
@@ -806,6 +806,21 @@ namespace AndroidX.Core.View.Accessibility {
 			if (cb_getCollectionInfo == null)
 				cb_getCollectionInfo = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCollectionInfo);
 			return cb_getCollectionInfo;
+		}
+
+		static IntPtr n_GetCollectionInfo (IntPtr jnienv, IntPtr native__this)
+		{
+			AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.CollectionInfo);
+		}
+
+		public virtual unsafe global::Java.Lang.Object? CollectionInfo {
+			[global::Android.Runtime.Register ("getCollectionInfo", "()Ljava/lang/Object;", "GetGetCollectionInfoHandler")]
+			get {
+				const string __id = "getCollectionInfo.()Ljava/lang/Object;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }

@@ -1,0 +1,37 @@
+/*
+ * Binds the Java AccessibilityNodeInfoCompat.AccessibilityActionCompat class: its class binding,
+ * the _members table, and the handle constructor the runtime uses to wrap an action that Java
+ * hands over, which is all the node's members need of it.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Core.View.Accessibility {
+
+	public partial class AccessibilityNodeInfoCompat {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat.AccessibilityActionCompat']"
+		[global::Android.Runtime.Register ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityActionCompat", DoNotGenerateAcw=true)]
+		public class AccessibilityActionCompat : global::Java.Lang.Object {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityActionCompat", typeof (AccessibilityActionCompat));
+
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			protected AccessibilityActionCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+	}
+}
