@@ -12,12 +12,13 @@ using AndroidX.Core.View.Accessibility;
 using AndroidX.Preference;
 using AndroidX.RecyclerView.Widget;
 
-static class Example {
+static partial class Example {
 	static void Main ()
 	{
 		AccessibilityJobs ();
 		ProgressIndicatorJobs ();
 		PreferenceJobs ();
+		ConstraintJobs ();
 		RecyclerViewJobs ();
 	}
 

@@ -1,7 +1,8 @@
 /*
  * Stand-in for the Android runtime (see ../shared/HOST.md): JavaList, JavaSet, JavaDictionary and
  * JavaArray. FromJniHandle gives a live view of the host's Java collection (its items are Java
- * references); ToLocalJniHandle makes a new Java collection from managed items.
+ * references); ToLocalJniHandle makes a new Java collection from managed items, and hands a
+ * Java list that is already one on as itself.
  */
 using System;
 using System.Collections;
@@ -50,6 +51,13 @@ namespace Android.Runtime {
 
 		public static IList? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
 
+		public static IntPtr ToLocalJniHandle (IList? items)
+		{
+			if (items is IJavaObject list)
+				return list.Handle;
+			return items == null ? IntPtr.Zero : JavaHost.Allocate ("java/util/ArrayList", items.Cast<object?> ().Select (x => (object?) JavaItems.ToJava (x)).ToList ());
+		}
+
 		public object? this [int index] { get => JavaItems.FromJava<object> (Items [index]); set => Items [index] = JavaItems.ToJava (value); }
 		public int Count => Items.Count;
 		public bool IsFixedSize => false;
@@ -74,6 +82,8 @@ namespace Android.Runtime {
 
 		public static IntPtr ToLocalJniHandle (IList<T>? items)
 		{
+			if (items is IJavaObject list)
+				return list.Handle;
 			return items == null ? IntPtr.Zero : JavaHost.Allocate ("java/util/ArrayList", items.Select (x => (object?) JavaItems.ToJava (x)).ToList ());
 		}
 
@@ -187,6 +197,8 @@ namespace Android.Runtime {
 		Array Items => (Array) JavaHost.Get (Handle).Content!;
 
 		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaArray<T> (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => items == null ? IntPtr.Zero : JNIEnv.NewArray (items.ToArray ());
 
 		object? ItemAt (int index) => Items.GetValue (index) is T t ? JavaItems.ToJava (t) : Items.GetValue (index);
 

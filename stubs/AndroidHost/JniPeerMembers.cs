@@ -38,6 +38,7 @@ namespace Java.Interop {
 		public JniArgumentValue (double value) { this = default; d = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
 		public JniArgumentValue (JniObjectReference value) { this = default; l = value.Handle; }
+		public JniArgumentValue (IJavaPeerable? value) { this = default; l = value?.PeerReference.Handle ?? IntPtr.Zero; }
 	}
 
 	public sealed class JniType {

@@ -17,6 +17,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 
 	public partial class ConstraintWidget : global::Java.Lang.Object {
 
+		static Delegate? cb_copy_Landroidx_constraintlayout_core_widgets_ConstraintWidget_Ljava_util_HashMap_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the marshalling delegate for the two-argument copy callback. It is created on
@@ -85,6 +86,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_createObjectVariables_Landroidx_constraintlayout_core_LinearSystem_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the delegate for the createObjectVariables callback, built from the marshal type
@@ -125,6 +127,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_ensureMeasureRequested;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter for the parameterless ensureMeasureRequested callback. The PP_V marshal
@@ -157,6 +160,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("ensureMeasureRequested.()V", this, null);
 		}
 
+		static Delegate? cb_ensureWidgetRuns;
 #pragma warning disable 0169
 		/// <summary>
 		/// Uses the same lazy delegate caching as the other handler getters, here for
@@ -188,6 +192,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("ensureWidgetRuns.()V", this, null);
 		}
 
+		static Delegate? cb_getAnchor_Landroidx_constraintlayout_core_widgets_ConstraintAnchor_Type_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for getAnchor. Its marshal type takes one object argument and returns an
@@ -234,6 +239,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getBiasPercent_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Lazily creates the delegate for getBiasPercent. Its marshal signature takes an int and
@@ -270,6 +276,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualSingleMethod ("getBiasPercent.(I)F", this, __args);
 		}
 
+		static Delegate? cb_getDimensionBehaviour_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for getDimensionBehaviour: an int goes in and an object handle comes
@@ -307,6 +314,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Widgets.ConstraintWidget.DimensionBehaviour> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_getLength_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the getLength delegate, whose marshal type takes an int and returns an int.
@@ -340,6 +348,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getLength.(I)I", this, __args);
 		}
 
+		static Delegate? cb_getNextChainMember_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for getNextChainMember: one int goes in and a widget handle comes out.
@@ -375,6 +384,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Widgets.ConstraintWidget> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_getPreviousChainMember_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for getPreviousChainMember, which has the same int-in, object-out shape
@@ -412,6 +422,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Widgets.ConstraintWidget> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_getRun_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the getRun delegate, which takes an int and returns an object handle.
@@ -447,6 +458,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Widgets.Analyzer.WidgetRun> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_getSceneString_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for getSceneString, which takes a StringBuilder and returns nothing.
@@ -488,6 +500,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getX;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter for getX: no arguments, and the PP_I marshal type returns an int.
@@ -519,6 +532,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getX.()I", this, null);
 		}
 
+		static Delegate? cb_getY;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter for getY, the same shape as getX.
@@ -548,6 +562,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getY.()I", this, null);
 		}
 
+		static Delegate? cb_getHasBaseline;
 #pragma warning disable 0169
 		/// <summary>
 		/// Boolean marshal delegate (PP_Z) for getHasBaseline, which takes no arguments.
@@ -578,6 +593,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("getHasBaseline.()Z", this, null);
 		}
 
+		static Delegate? cb_hasDanglingDimension_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for hasDanglingDimension: one int goes in and a boolean comes out.
@@ -610,6 +626,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasDanglingDimension.(I)Z", this, __args);
 		}
 
+		static Delegate? cb_hasResolvedTargets_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for hasResolvedTargets, which takes two ints and returns a boolean.
@@ -643,6 +660,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasResolvedTargets.(II)Z", this, __args);
 		}
 
+		static Delegate? cb_immediateConnect_Landroidx_constraintlayout_core_widgets_ConstraintAnchor_Type_Landroidx_constraintlayout_core_widgets_ConstraintWidget_Landroidx_constraintlayout_core_widgets_ConstraintAnchor_Type_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for immediateConnect. Its marshal type takes three object handles and
@@ -698,6 +716,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isInBarrier_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate getter for isInBarrier: an int goes in and a boolean comes out.
@@ -730,6 +749,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isInBarrier.(I)Z", this, __args);
 		}
 
+		static Delegate? cb_markHorizontalSolvingPassDone;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter for markHorizontalSolvingPassDone, which takes no arguments and returns
@@ -762,6 +782,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("markHorizontalSolvingPassDone.()V", this, null);
 		}
 
+		static Delegate? cb_markVerticalSolvingPassDone;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter for markVerticalSolvingPassDone, the vertical counterpart of the
@@ -785,5 +806,12 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			__this.MarkVerticalSolvingPassDone ();
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.core.widgets']/class[@name='ConstraintWidget']/method[@name='markVerticalSolvingPassDone' and count(parameter)=0]"
+		[Register ("markVerticalSolvingPassDone", "()V", "GetMarkVerticalSolvingPassDoneHandler")]
+		public virtual unsafe void MarkVerticalSolvingPassDone ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("markVerticalSolvingPassDone.()V", this, null);
+		}
 	}
 }

@@ -14,7 +14,30 @@ using Java.Interop;
 
 namespace AndroidX.ConstraintLayout.Core.Widgets {
 	// Metadata.xml XPath class reference: path="/api/package[@name='androidx.constraintlayout.core.widgets']/class[@name='ConstraintWidget']"
+	[global::Android.Runtime.Register ("androidx/constraintlayout/core/widgets/ConstraintWidget", DoNotGenerateAcw=true)]
 	public partial class ConstraintWidget : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/constraintlayout/core/widgets/ConstraintWidget", typeof (ConstraintWidget));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ConstraintWidget (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.core.widgets']/class[@name='ConstraintWidget']/method[@name='hasBaseline' and count(parameter)=0]"
 		public virtual unsafe bool HasBaseline {
 			// Binds the getter to Java hasBaseline with JNI signature "()Z", meaning no arguments
@@ -53,6 +76,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_hasBaseline;
+		static Delegate? cb_setHasBaseline_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime finds this handler by the name given in the getter's Register attribute and
@@ -118,6 +143,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_hasDependencies;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy pattern as the other handlers, with its own cb_hasDependencies slot so each
@@ -149,6 +175,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_hasDimensionOverride;
 #pragma warning disable 0169
 		static Delegate GetHasDimensionOverrideHandler ()
 		{
@@ -190,6 +217,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getHeight;
+		static Delegate? cb_setHeight_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Runtime-requested handler for getHeight callbacks; returns the same cached delegate
@@ -248,6 +277,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isHeightWrapContent;
+		static Delegate? cb_setHeightWrapContent_Z;
 #pragma warning disable 0169
 		static Delegate GetIsHeightWrapContentHandler ()
 		{
@@ -302,6 +333,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getHorizontalBiasPercent;
+		static Delegate? cb_setHorizontalBiasPercent_F;
 #pragma warning disable 0169
 		static Delegate GetGetHorizontalBiasPercentHandler ()
 		{
@@ -352,6 +385,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getHorizontalChainControlWidget;
 #pragma warning disable 0169
 		/// <summary>
 		/// Uses a delegate shape with an object-handle result, unlike the boolean and int handlers
@@ -394,6 +428,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getHorizontalChainStyle;
+		static Delegate? cb_setHorizontalChainStyle_I;
 #pragma warning disable 0169
 		static Delegate GetGetHorizontalChainStyleHandler ()
 		{
@@ -460,6 +496,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getHorizontalDimensionBehaviour;
+		static Delegate? cb_setHorizontalDimensionBehaviour_Landroidx_constraintlayout_core_widgets_ConstraintWidget_DimensionBehaviour_;
 #pragma warning disable 0169
 		static Delegate GetGetHorizontalDimensionBehaviourHandler ()
 		{
@@ -513,6 +551,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_getHorizontalMargin;
 #pragma warning disable 0169
 		static Delegate GetGetHorizontalMarginHandler ()
 		{
@@ -549,6 +588,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isInPlaceholder;
+		static Delegate? cb_setInPlaceholder_Z;
 #pragma warning disable 0169
 		static Delegate GetIsInPlaceholderHandler ()
 		{
@@ -598,6 +639,8 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isInVirtualLayout;
+		static Delegate? cb_setInVirtualLayout_Z;
 #pragma warning disable 0169
 		static Delegate GetIsInVirtualLayoutHandler ()
 		{
@@ -641,6 +684,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isHorizontalSolvingPassDone;
 #pragma warning disable 0169
 		static Delegate GetIsHorizontalSolvingPassDoneHandler ()
 		{
@@ -667,6 +711,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isInHorizontalChain;
 #pragma warning disable 0169
 		static Delegate GetIsInHorizontalChainHandler ()
 		{
@@ -695,6 +740,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isInVerticalChain;
 #pragma warning disable 0169
 		static Delegate GetIsInVerticalChainHandler ()
 		{
@@ -721,6 +767,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isResolvedHorizontally;
 #pragma warning disable 0169
 		static Delegate GetIsResolvedHorizontallyHandler ()
 		{
@@ -747,6 +794,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isResolvedVertically;
 #pragma warning disable 0169
 		static Delegate GetIsResolvedVerticallyHandler ()
 		{
@@ -773,6 +821,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isRoot;
 #pragma warning disable 0169
 		static Delegate GetIsRootHandler ()
 		{
@@ -800,6 +849,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isSpreadHeight;
 #pragma warning disable 0169
 		static Delegate GetIsSpreadHeightHandler ()
 		{
@@ -826,6 +876,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isSpreadWidth;
 #pragma warning disable 0169
 		static Delegate GetIsSpreadWidthHandler ()
 		{
@@ -853,6 +904,7 @@ namespace AndroidX.ConstraintLayout.Core.Widgets {
 			}
 		}
 
+		static Delegate? cb_isVerticalSolvingPassDone;
 #pragma warning disable 0169
 		static Delegate GetIsVerticalSolvingPassDoneHandler ()
 		{
