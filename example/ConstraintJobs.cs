@@ -351,6 +351,12 @@ static partial class Example {
 	{
 		Console.WriteLine ("004 AndroidXConstraintLayoutCore");
 		DefineConstraintJava ();
+		ConstraintSolverJobs ();
+		MotionJobs ();
+	}
+
+	static void ConstraintSolverJobs ()
+	{
 		var system = JavaMade<LinearSystem> (Core + "LinearSystem");
 		// D1: a variable's fields, name and type; Java counts its rows and resets it.
 		var x = new SolverVariable ("x", SolverVariable.Type.Unrestricted);

@@ -112,7 +112,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 		/// Java calls this through a native function pointer, so the cdecl convention must match
 		/// what the JNI side expects for this delegate type.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_GetAnimateRelativeTo (nint jnienv, nint native__this)
 		{
 			// Finds the managed wrapper for the Java object without taking ownership of the
@@ -168,7 +167,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 		/// <summary>
 		/// Native entry point for getCenterX; the float return travels back to Java unchanged.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetCenterX (nint jnienv, nint native__this)
 		{
 			// The peer lookup does not take over the JNI reference to this object, which stays
@@ -214,7 +212,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getCenterY;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetCenterY (nint jnienv, nint native__this)
 		{
 			// Resolves the managed peer for the calling Java object before the virtual read below.
@@ -254,7 +251,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getDrawPath;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_GetDrawPath (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -276,7 +272,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setDrawPath_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetDrawPath_I (nint jnienv, nint native__this, int debugMode)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -336,7 +331,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getFinalHeight;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetFinalHeight (nint jnienv, nint native__this)
 		{
 			// Looks up the managed peer of the calling Java object, then reads the virtual
@@ -378,7 +372,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getFinalWidth;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetFinalWidth (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -417,7 +410,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getFinalX;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetFinalX (nint jnienv, nint native__this)
 		{
 			// Resolves the managed peer for the calling Java object before the virtual read.
@@ -456,7 +448,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getFinalY;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetFinalY (nint jnienv, nint native__this)
 		{
 			// Peer lookup without taking the reference; the value returned comes from the virtual
@@ -495,7 +486,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getStartHeight;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetStartHeight (nint jnienv, nint native__this)
 		{
 			// A managed override of StartHeight answers Java through this call.
@@ -535,7 +525,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getStartWidth;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetStartWidth (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -572,7 +561,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getStartX;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetStartX (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -609,7 +597,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getStartY;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static float n_GetStartY (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -647,7 +634,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getTransformPivotTarget;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_GetTransformPivotTarget (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -668,7 +654,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setTransformPivotTarget_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetTransformPivotTarget_I (nint jnienv, nint native__this, int transformPivotTarget)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -724,7 +709,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getView;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static nint n_GetView (nint jnienv, nint native__this)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -746,7 +730,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setView_Landroidx_constraintlayout_core_motion_MotionWidget_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetView_Landroidx_constraintlayout_core_motion_MotionWidget_ (nint jnienv, nint native__this, nint native_view)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -808,7 +791,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_addKey_Landroidx_constraintlayout_core_motion_key_MotionKey_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_AddKey_Landroidx_constraintlayout_core_motion_key_MotionKey_ (nint jnienv, nint native__this, nint native_key)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -851,7 +833,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_buildKeyFrames_arrayFarrayIarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_BuildKeyFrames_arrayFarrayIarrayI (nint jnienv, nint native__this, nint native_keyFrames, nint native_mode, nint native_pos)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -937,7 +918,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_buildPath_arrayFI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_BuildPath_arrayFI (nint jnienv, nint native__this, nint native_points, int pointCount)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -992,7 +972,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_buildRect_FarrayFI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_BuildRect_FarrayFI (nint jnienv, nint native__this, float p, nint native_path, int offset)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1044,7 +1023,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getCenter_DarrayFarrayF;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_GetCenter_DarrayFarrayF (nint jnienv, nint native__this, double p, nint native_pos, nint native_vel)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1105,7 +1083,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getId_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_GetId_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_name)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1148,7 +1125,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getKeyFrame_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static nint n_GetKeyFrame_I (nint jnienv, nint native__this, int i)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1189,7 +1165,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getKeyFrameInfo_IarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_GetKeyFrameInfo_IarrayI (nint jnienv, nint native__this, int type, nint native_info)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1242,7 +1217,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_getKeyFramePositions_arrayIarrayF;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_GetKeyFramePositions_arrayIarrayF (nint jnienv, nint native__this, nint native_type, nint native_pos)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1302,7 +1276,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_interpolate_Landroidx_constraintlayout_core_motion_MotionWidget_FJLandroidx_constraintlayout_core_motion_utils_KeyCache_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_Interpolate_Landroidx_constraintlayout_core_motion_MotionWidget_FJLandroidx_constraintlayout_core_motion_utils_KeyCache_ (nint jnienv, nint native__this, nint native_child, float global_position, long time, nint native_keyCache)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1356,7 +1329,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setEnd_Landroidx_constraintlayout_core_motion_MotionWidget_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetEnd_Landroidx_constraintlayout_core_motion_MotionWidget_ (nint jnienv, nint native__this, nint native_mw)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1397,7 +1369,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setPathMotionArc_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetPathMotionArc_I (nint jnienv, nint native__this, int arc)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1435,7 +1406,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setStart_Landroidx_constraintlayout_core_motion_MotionWidget_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetStart_Landroidx_constraintlayout_core_motion_MotionWidget_ (nint jnienv, nint native__this, nint native_mw)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1474,7 +1444,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setStartState_Landroidx_constraintlayout_core_motion_utils_ViewState_Landroidx_constraintlayout_core_motion_MotionWidget_III;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetStartState_Landroidx_constraintlayout_core_motion_utils_ViewState_Landroidx_constraintlayout_core_motion_MotionWidget_III (nint jnienv, nint native__this, nint native_rect, nint native_v, int rotation, int preWidth, int preHeight)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1523,7 +1492,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setValue_IZ;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_SetValue_IZ (nint jnienv, nint native__this, int id, bool value)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1567,7 +1535,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setValue_IF;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_SetValue_IF (nint jnienv, nint native__this, int id, float value)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1608,7 +1575,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setValue_II;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_SetValue_II (nint jnienv, nint native__this, int id, int value)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1647,7 +1613,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setValue_ILjava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_SetValue_ILjava_lang_String_ (nint jnienv, nint native__this, int id, nint native_value)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1691,7 +1656,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setup_IIFJ;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_Setup_IIFJ (nint jnienv, nint native__this, int parentWidth, int parentHeight, float transitionDuration, long currentTime)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -1733,7 +1697,6 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 			return cb_setupRelative_Landroidx_constraintlayout_core_motion_Motion_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_SetupRelative_Landroidx_constraintlayout_core_motion_Motion_ (nint jnienv, nint native__this, nint native_motionController)
 		{
 			global::AndroidX.ConstraintLayout.Core.Motion.Motion __this = global::Java.Lang.Object.GetObject<global::AndroidX.ConstraintLayout.Core.Motion.Motion> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
