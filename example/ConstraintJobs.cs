@@ -337,6 +337,38 @@ static partial class Example {
 		public override void Update (IDependency? dependency) => Updates.Add (dependency);
 	}
 
+	class Across : HorizontalWidgetRun {
+		public int Applied;
+		public Across (ConstraintWidget widget) : base (widget) {}
+		public override void ApplyToWidget () => Applied++;
+	}
+
+	class Down : VerticalWidgetRun {
+		public int Applied;
+		public Down (ConstraintWidget widget) : base (widget) {}
+		public override void ApplyToWidget () => Applied++;
+	}
+
+	// A row's variables kept in managed code, which Java reads and writes.
+	class ManagedTerms : Java.Lang.Object, ArrayRow.IArrayRowVariables {
+		readonly List<(SolverVariable? variable, float value)> terms = new List<(SolverVariable?, float)> ();
+		public int CurrentSize => terms.Count;
+		public void Add (SolverVariable? v, float value, bool removeFromDefinition) => Put (v, Get (v) + value);
+		public void Clear () => terms.Clear ();
+		public bool Contains (SolverVariable? v) => IndexOf (v) >= 0;
+		public void Display () => Console.Write (string.Join (" ", terms.Select (t => $"{t.value}{t.variable!.Name}")));
+		public void DivideByAmount (float amount) { for (int i = 0; i < terms.Count; i++) terms [i] = (terms [i].variable, terms [i].value / amount); }
+		public float Get (SolverVariable? v) => IndexOf (v) < 0 ? 0 : terms [IndexOf (v)].value;
+		public SolverVariable? GetVariable (int index) => terms [index].variable;
+		public float GetVariableValue (int index) => terms [index].value;
+		public int IndexOf (SolverVariable? v) => terms.FindIndex (t => t.variable == v);
+		public void Invert () { for (int i = 0; i < terms.Count; i++) terms [i] = (terms [i].variable, -terms [i].value); }
+		public void Put (SolverVariable? v, float value) { Remove (v, false); terms.Add ((v, value)); }
+		public float Remove (SolverVariable? v, bool removeFromDefinition) { var value = Get (v); terms.RemoveAll (t => t.variable == v); return value; }
+		public int SizeInBytes () => terms.Count * 8;
+		public float Use (ArrayRow? definition, bool removeFromDefinition) => 0;
+	}
+
 	class Listener : Java.Lang.Object, IDependency {
 		public List<IDependency?> Updates = new List<IDependency?> ();
 		public void Update (IDependency? dependency) => Updates.Add (dependency);
@@ -401,6 +433,13 @@ static partial class Example {
 		a.SetSynonym (system, x, 1f);
 		row3.UpdateFromSynonymVariable (system, a, true);
 		Console.WriteLine ($"  D2 with b final 3 and a = x + 1: {Show (row3)}; empty {row3.IsEmpty}");
+		var managedTerms = new ManagedTerms ();
+		const string TermSig = "(L" + Core + "SolverVariable;";
+		JavaHost.CallVirtual (managedTerms.Handle, "put." + TermSig + "F)V", a.Handle, 2f);
+		JavaHost.CallVirtual (managedTerms.Handle, "add." + TermSig + "FZ)V", b.Handle, -1f, false);
+		JavaHost.CallVirtual (managedTerms.Handle, "add." + TermSig + "FZ)V", a.Handle, 1f, false);
+		JavaHost.CallVirtual (managedTerms.Handle, "invert.()V");
+		Console.WriteLine ($"  D2 Java fills managed variables: size {JavaHost.CallVirtual (managedTerms.Handle, "getCurrentSize.()I")}, a {JavaHost.CallVirtual (managedTerms.Handle, "get." + TermSig + ")F", a.Handle)}, b at {JavaHost.CallVirtual (managedTerms.Handle, "indexOf." + TermSig + ")I", b.Handle)} is {JavaHost.CallVirtual (managedTerms.Handle, "getVariableValue.(I)F", 0)}, removed a {JavaHost.CallVirtual (managedTerms.Handle, "remove." + TermSig + "Z)F", a.Handle, true)}, holds a {JavaHost.CallVirtual (managedTerms.Handle, "contains." + TermSig + ")Z", a.Handle)}");
 		row3.UpdateFromSystem (system);
 		row3.Reset ();
 		var counting = new CountingRow ();
@@ -514,6 +553,9 @@ static partial class Example {
 		var vertical = new VerticalWidgetRun (boxes [0]);
 		horizontal.ApplyToWidget ();
 		vertical.ApplyToWidget ();
+		var (across, down) = (new Across (widget), new Down (widget));
+		JavaHost.CallVirtual (across.Handle, "applyToWidget.()V");
+		JavaHost.CallVirtual (down.Handle, "applyToWidget.()V");
 		var listener = new Listener ();
 		JavaHost.CallVirtual (listener.Handle, "update.(L" + Core + "widgets/analyzer/Dependency;)V", horizontal.Handle);
 		var run = new Run (widget);
@@ -521,7 +563,7 @@ static partial class Example {
 		var javaDependency = Java.Lang.Object.GetObject<IDependency> (JavaHost.Allocate (Core + "widgets/analyzer/Dependency"), JniHandleOwnership.DoNotTransfer)!;
 		javaDependency.Update (run);
 		horizontal.Update (javaDependency);
-		Console.WriteLine ($"  D8 runs: orientation {horizontal.Orientation}/{vertical.Orientation}, wrap {horizontal.WrapSize (4)}/{vertical.WrapSize (4)}, nodes {horizontal.Start != null && vertical.End != null}, applied {Prop (boxes [0].Handle, "Applied")}; run types {string.Join (",", new [] { WidgetRun.RunType.None, WidgetRun.RunType.Start, WidgetRun.RunType.End, WidgetRun.RunType.Center }.Select (NameOf))}; managed chain applied {chain.Applied}");
+		Console.WriteLine ($"  D8 runs: orientation {horizontal.Orientation}/{vertical.Orientation}, wrap {horizontal.WrapSize (4)}/{vertical.WrapSize (4)}, nodes {horizontal.Start != null && vertical.End != null}, applied {Prop (boxes [0].Handle, "Applied")}; run types {string.Join (",", new [] { WidgetRun.RunType.None, WidgetRun.RunType.Start, WidgetRun.RunType.End, WidgetRun.RunType.Center }.Select (NameOf))}; managed chain applied {chain.Applied}, managed runs applied {across.Applied}+{down.Applied}");
 		Console.WriteLine ($"  D8 Java updates a managed dependency with {listener.Updates [0]?.GetType ().Name} and a managed run with {run.Updates [0]?.GetType ().Name}; a Java dependency wrapped as {javaDependency.GetType ().Name} got {JavaHost.CallLog.Last (c => c.Self == javaDependency.Handle).Member.Split ('.') [0]}; a run updated by it {Prop (horizontal.Handle, "UpdatedBy") is IntPtr by && by == javaDependency.Handle}");
 	}
 }

@@ -301,6 +301,11 @@ static partial class Example {
 		return count;
 	}
 
+	class Origin : CLObject {
+		public Origin () : base (new char [0]) {}
+		public override string? ToJSON () => "point " + base.ToJSON ();
+	}
+
 	static CLElement Element (string text) => new CLElement (text.ToCharArray ()) { Start = 0, End = text.Length - 1 };
 
 	static void MotionJobs ()
@@ -405,7 +410,7 @@ static partial class Example {
 		json.Put ("ratio", Element ("1.5"));
 		json.Put ("title", new Quoted ("Hello"));
 		json.Put ("wrap", Element ("true"));
-		var nested = new CLObject (new char [0]);
+		var nested = new Origin ();
 		nested.Put ("x", Element ("3"));
 		json.Put ("origin", nested);
 		json.Remove ("wrap");
