@@ -16,22 +16,25 @@ static partial class Example {
 	const string RowClass = Core + "ArrayRow";
 	// Java code implements the variables interface; the host holds such an object under the interface name.
 	const string RowTermsClass = RowClass + "$ArrayRowVariables";
+	const string RowTermsField = "variables.L" + RowTermsClass + ";";
 	const string WidgetClass = Core + "widgets/ConstraintWidget";
 	const string AnchorClass = Core + "widgets/ConstraintAnchor";
 	const string ContainerClass = Core + "widgets/WidgetContainer";
 	const string RootClass = Core + "widgets/ConstraintWidgetContainer";
 	const string GuidelineClass = Core + "widgets/Guideline";
 	const string HelperClass = Core + "widgets/HelperWidget";
-	const string GroupClass2 = Core + "widgets/analyzer/WidgetGroup";
+	const string WidgetGroupClass = Core + "widgets/analyzer/WidgetGroup";
 	const string RunClass = Core + "widgets/analyzer/WidgetRun";
 
 	static Dictionary<string, object?> Props (IntPtr handle) => JavaHost.Get (handle).Properties;
 	static Dictionary<string, object?> Fields (IntPtr handle) => JavaHost.Get (handle).Fields;
+	static int IntField (IntPtr handle, string key) => (int) (Fields (handle).GetValueOrDefault (key) ?? 0);
+	static T Content<T> (object? handle) => (T) JavaHost.Get ((IntPtr) handle!).Content!;
 	static object? Prop (IntPtr handle, string name, object? otherwise = null) => Props (handle).GetValueOrDefault (name) ?? otherwise;
 	static string NameOf (IJavaObject? constant) => constant == null ? "null" : (string) Props (constant.Handle) ["name"]!;
 
 	// A row's terms: its variables' handles and their coefficients, held by the Java variables object.
-	static Dictionary<IntPtr, float> Terms (IntPtr row) => (Dictionary<IntPtr, float>) JavaHost.Get ((IntPtr) Fields (row) ["variables.L" + RowClass + "$ArrayRowVariables;"]!).Content!;
+	static Dictionary<IntPtr, float> Terms (IntPtr row) => Content<Dictionary<IntPtr, float>> (Fields (row) [RowTermsField]);
 	static float Constant (IntPtr row) => (float) (Fields (row).GetValueOrDefault ("constantValue.F") ?? 0f);
 	static IntPtr Row (IntPtr self, object? constant, params (object? variable, float coefficient)[] terms)
 	{
@@ -41,7 +44,7 @@ static partial class Example {
 		return self;
 	}
 
-	static List<object?> Items (IntPtr list) => (List<object?>) JavaHost.Get (list).Content!;
+	static List<object?> Items (IntPtr list) => Content<List<object?>> (list);
 	static List<object?> ChildList (IntPtr container)
 	{
 		const string key = "mChildren.Ljava/util/ArrayList;";
@@ -65,15 +68,15 @@ static partial class Example {
 	{
 		const string V = "L" + VariableClass + ";", Sys = "L" + Core + "LinearSystem;", R = "L" + RowClass + ";";
 		JavaHost.DefineMethod (VariableClass, "<init>.(Ljava/lang/String;L" + VariableClass + "$Type;)V", (self, args) => (Props (self) ["Name"], Props (self) ["Type"]) = (args [0], args [1]));
-		JavaHost.DefineMethod (VariableClass, "addToRow.(" + R + ")V", (self, args) => Fields (self) ["usageInRowCount.I"] = (int) (Fields (self).GetValueOrDefault ("usageInRowCount.I") ?? 0) + 1);
-		JavaHost.DefineMethod (VariableClass, "removeFromRow.(" + R + ")V", (self, args) => Fields (self) ["usageInRowCount.I"] = (int) (Fields (self).GetValueOrDefault ("usageInRowCount.I") ?? 0) - 1);
+		JavaHost.DefineMethod (VariableClass, "addToRow.(" + R + ")V", (self, args) => Fields (self) ["usageInRowCount.I"] = IntField (self, "usageInRowCount.I") + 1);
+		JavaHost.DefineMethod (VariableClass, "removeFromRow.(" + R + ")V", (self, args) => Fields (self) ["usageInRowCount.I"] = IntField (self, "usageInRowCount.I") - 1);
 		JavaHost.DefineMethod (VariableClass, "setFinalValue.(" + Sys + "F)V", (self, args) => (Fields (self) ["computedValue.F"], Fields (self) ["isFinalValue.Z"]) = (args [1], true));
 		JavaHost.DefineMethod (VariableClass, "setSynonym.(" + Sys + V + "F)V", (self, args) => (Props (self) ["Synonym"], Props (self) ["SynonymDelta"]) = (args [1], args [2]));
 		JavaHost.DefineMethod (VariableClass, "reset.()V", (self, args) => { Fields (self).Clear (); Props (self).Remove ("Synonym"); return null; });
-		JavaHost.DefineMethod (VariableClass, "compareTo.(" + V + ")I", (self, args) => (int) (Fields (self).GetValueOrDefault ("id.I") ?? 0) - (int) (Fields ((IntPtr) args [0]!).GetValueOrDefault ("id.I") ?? 0));
+		JavaHost.DefineMethod (VariableClass, "compareTo.(" + V + ")I", (self, args) => IntField (self, "id.I") - IntField ((IntPtr) args [0]!, "id.I"));
 
 		// A row: its variables object, then the builders, each leaving "terms = constant".
-		JavaHost.DefineMethod (RowClass, "<init>.()V", (self, args) => Fields (self) ["variables.L" + RowClass + "$ArrayRowVariables;"] = JavaHost.Allocate (RowTermsClass, new Dictionary<IntPtr, float> ()));
+		JavaHost.DefineMethod (RowClass, "<init>.()V", (self, args) => Fields (self) [RowTermsField] = JavaHost.Allocate (RowTermsClass, new Dictionary<IntPtr, float> ()));
 		JavaHost.DefineMethod (RowClass, "createRowEquals.(" + V + V + "I)" + R, (self, a) => Row (self, a [2], (a [0], 1), (a [1], -1)));
 		JavaHost.DefineMethod (RowClass, "createRowEquals.(" + V + "I)" + R, (self, a) => Row (self, a [1], (a [0], 1)));
 		JavaHost.DefineMethod (RowClass, "createRowGreaterThan.(" + V + V + V + "I)" + R, (self, a) => Row (self, a [3], (a [0], 1), (a [1], -1), (a [2], -1)));
@@ -84,7 +87,7 @@ static partial class Example {
 		JavaHost.DefineMethod (RowClass, "isEmpty.()Z", (self, args) => Terms (self).Count == 0 && Constant (self) == 0);
 		JavaHost.DefineMethod (RowClass, "reset.()V", (self, args) => { Terms (self).Clear (); Fields (self).Remove ("constantValue.F"); return null; });
 		JavaHost.DefineMethod (RowClass, "pickPivot.(" + V + ")" + V, (self, args) => Terms (self).Keys.FirstOrDefault (v => v != (IntPtr) args [0]!));
-		JavaHost.DefineMethod (RowClass, "getPivotCandidate.(" + Sys + "[Z)" + V, (self, args) => Terms (self).Keys.FirstOrDefault (v => !((bool[]) JavaHost.Get ((IntPtr) args [1]!).Content!) [(int) (Fields (v).GetValueOrDefault ("id.I") ?? 0)]));
+		JavaHost.DefineMethod (RowClass, "getPivotCandidate.(" + Sys + "[Z)" + V, (self, args) => Terms (self).Keys.FirstOrDefault (v => !Content<bool[]> (args [1]) [IntField (v, "id.I")]));
 		// Substitution: a variable's term gives way to its final value, its synonym or its defining row.
 		JavaHost.DefineMethod (RowClass, "updateFromFinalVariable.(" + Sys + V + "Z)V", (self, a) => {
 			var v = (IntPtr) a [1]!;
@@ -104,12 +107,12 @@ static partial class Example {
 			Terms (self).Remove (key);
 			return Row (self, Constant (self) - c * Constant (definition), Terms (definition).Where (t => t.Key != key).Select (t => ((object?) t.Key, -c * t.Value)).ToArray ());
 		});
-		JavaHost.DefineMethod (RowTermsClass, "getCurrentSize.()I", (self, args) => ((Dictionary<IntPtr, float>) JavaHost.Get (self).Content!).Count);
-		JavaHost.DefineMethod (RowTermsClass, "put.(" + V + "F)V", (self, args) => ((Dictionary<IntPtr, float>) JavaHost.Get (self).Content!) [(IntPtr) args [0]!] = (float) args [1]!);
-		JavaHost.DefineMethod (RowTermsClass, "get.(" + V + ")F", (self, args) => ((Dictionary<IntPtr, float>) JavaHost.Get (self).Content!).GetValueOrDefault ((IntPtr) args [0]!));
-		JavaHost.DefineMethod (RowTermsClass, "getVariable.(I)" + V, (self, args) => ((Dictionary<IntPtr, float>) JavaHost.Get (self).Content!).Keys.ElementAt ((int) args [0]!));
+		JavaHost.DefineMethod (RowTermsClass, "getCurrentSize.()I", (self, args) => Content<Dictionary<IntPtr, float>> (self).Count);
+		JavaHost.DefineMethod (RowTermsClass, "put.(" + V + "F)V", (self, args) => Content<Dictionary<IntPtr, float>> (self) [(IntPtr) args [0]!] = (float) args [1]!);
+		JavaHost.DefineMethod (RowTermsClass, "get.(" + V + ")F", (self, args) => Content<Dictionary<IntPtr, float>> (self).GetValueOrDefault ((IntPtr) args [0]!));
+		JavaHost.DefineMethod (RowTermsClass, "getVariable.(I)" + V, (self, args) => Content<Dictionary<IntPtr, float>> (self).Keys.ElementAt ((int) args [0]!));
 		JavaHost.DefineMethod (RowTermsClass, "divideByAmount.(F)V", (self, args) => {
-			var terms = (Dictionary<IntPtr, float>) JavaHost.Get (self).Content!;
+			var terms = Content<Dictionary<IntPtr, float>> (self);
 			foreach (var v in terms.Keys.ToList ())
 				terms [v] /= (float) args [0]!;
 			return null;
@@ -167,7 +170,7 @@ static partial class Example {
 		// Containers keep their children in the live mChildren list.
 		JavaHost.DefineMethod (ContainerClass, "add.(L" + WidgetClass + ";)V", (self, args) => { ChildList (self).Add (args [0]); Props ((IntPtr) args [0]!) ["Parent"] = self; return null; });
 		JavaHost.DefineMethod (ContainerClass, "add.([L" + WidgetClass + ";)V", (self, args) => {
-			foreach (var child in (Array) JavaHost.Get ((IntPtr) args [0]!).Content!)
+			foreach (var child in Content<Array> (args [0]))
 				JavaHost.CallVirtual (self, "add.(L" + WidgetClass + ";)V", ((Java.Lang.Object) child).Handle);
 			return null;
 		});
@@ -187,7 +190,7 @@ static partial class Example {
 					JavaHost.CallVirtual (child, "layout.()V");
 			return Props (self) ["Layouts"] = (int) Prop (self, "Layouts", 0)! + 1;
 		});
-		JavaHost.DefineMethod (RootClass, "<init>.()V", (self, args) => (Fields (self) ["mSystem.L" + Core + "LinearSystem;"], Props (self) ["System"]) = (JavaHost.NewObject (Core + "LinearSystem"), null));
+		JavaHost.DefineMethod (RootClass, "<init>.()V", (self, args) => Fields (self) ["mSystem.L" + Core + "LinearSystem;"] = JavaHost.NewObject (Core + "LinearSystem"));
 		JavaHost.DefineMethod (RootClass, "getSystem.()L" + Core + "LinearSystem;", (self, args) => Fields (self) ["mSystem.L" + Core + "LinearSystem;"]);
 		JavaHost.DefineMethod (RootClass, "setMeasurer.(L" + Core + "widgets/analyzer/BasicMeasure$Measurer;)V", (self, args) => Fields (self) ["mMeasurer.L" + Core + "widgets/analyzer/BasicMeasure$Measurer;"] = Props (self) ["Measurer"] = args [0]);
 		JavaHost.DefineMethod (RootClass, "optimizeFor.(I)Z", (self, args) => ((int) Prop (self, "OptimizationLevel", 0)! & (int) args [0]!) == (int) args [0]!);
@@ -211,43 +214,38 @@ static partial class Example {
 
 		// A helper gathers widgets into its mWidgets array.
 		JavaHost.DefineMethod (HelperClass, "add.(L" + WidgetClass + ";)V", (self, args) => {
-			var count = (int) (Fields (self).GetValueOrDefault ("mWidgetsCount.I") ?? 0);
-			var widgets = new IntPtr [count + 1];
-			if (Fields (self).GetValueOrDefault ("mWidgets.[L" + WidgetClass + ";") is IntPtr old && old != IntPtr.Zero)
-				for (int i = 0; i < count; i++)
-					widgets [i] = JavaItemHandle (((Array) JavaHost.Get (old).Content!).GetValue (i));
-			widgets [count] = (IntPtr) args [0]!;
-			(Fields (self) ["mWidgets.[L" + WidgetClass + ";"], Fields (self) ["mWidgetsCount.I"]) = (JavaHost.Allocate ("[L" + WidgetClass + ";", widgets), count + 1);
+			var widgets = HelperWidgets (self).Append ((IntPtr) args [0]!).ToArray ();
+			(Fields (self) ["mWidgets.[L" + WidgetClass + ";"], Fields (self) ["mWidgetsCount.I"]) = (JavaHost.Allocate ("[L" + WidgetClass + ";", widgets), widgets.Length);
 			return null;
 		});
 		JavaHost.DefineMethod (HelperClass, "removeAllIds.()V", (self, args) => Fields (self) ["mWidgetsCount.I"] = 0);
-		JavaHost.DefineMethod (HelperClass, "addDependents.(Ljava/util/ArrayList;IL" + GroupClass2 + ";)V", (self, args) => {
-			for (int i = 0; i < (int) (Fields (self).GetValueOrDefault ("mWidgetsCount.I") ?? 0); i++)
-				JavaHost.CallVirtual ((IntPtr) args [2]!, "add.(L" + WidgetClass + ";)Z", JavaItemHandle (((Array) JavaHost.Get ((IntPtr) Fields (self) ["mWidgets.[L" + WidgetClass + ";"]!).Content!).GetValue (i)));
+		JavaHost.DefineMethod (HelperClass, "addDependents.(Ljava/util/ArrayList;IL" + WidgetGroupClass + ";)V", (self, args) => {
+			foreach (var widget in HelperWidgets (self))
+				JavaHost.CallVirtual ((IntPtr) args [2]!, "add.(L" + WidgetClass + ";)Z", widget);
 			Items ((IntPtr) args [0]!).Add (args [2]);
 			return null;
 		});
 
 		// A group of widgets solved together along one orientation.
-		JavaHost.DefineMethod (GroupClass2, "<init>.(I)V", (self, args) => (Props (self) ["Orientation"], Props (self) ["Id"], Props (self) ["widgets"]) = (args [0], ++groups, new List<IntPtr> ()));
-		JavaHost.DefineMethod (GroupClass2, "add.(L" + WidgetClass + ";)Z", (self, args) => {
-			var widgets = (List<IntPtr>) Props (self) ["widgets"]!;
+		JavaHost.DefineMethod (WidgetGroupClass, "<init>.(I)V", (self, args) => (Props (self) ["Orientation"], Props (self) ["Id"], Props (self) ["widgets"]) = (args [0], ++groups, new List<IntPtr> ()));
+		JavaHost.DefineMethod (WidgetGroupClass, "add.(L" + WidgetClass + ";)Z", (self, args) => {
+			var widgets = GroupWidgets (self);
 			if (widgets.Contains ((IntPtr) args [0]!))
 				return false;
 			widgets.Add ((IntPtr) args [0]!);
 			return true;
 		});
-		JavaHost.DefineMethod (GroupClass2, "size.()I", (self, args) => ((List<IntPtr>) Props (self) ["widgets"]!).Count);
-		JavaHost.DefineMethod (GroupClass2, "intersectWith.(L" + GroupClass2 + ";)Z", (self, args) => ((List<IntPtr>) Props (self) ["widgets"]!).Intersect ((List<IntPtr>) Props ((IntPtr) args [0]!) ["widgets"]!).Any ());
-		JavaHost.DefineMethod (GroupClass2, "moveTo.(IL" + GroupClass2 + ";)V", (self, args) => {
-			foreach (var w in (List<IntPtr>) Props (self) ["widgets"]!)
+		JavaHost.DefineMethod (WidgetGroupClass, "size.()I", (self, args) => GroupWidgets (self).Count);
+		JavaHost.DefineMethod (WidgetGroupClass, "intersectWith.(L" + WidgetGroupClass + ";)Z", (self, args) => GroupWidgets (self).Intersect (GroupWidgets (args [0])).Any ());
+		JavaHost.DefineMethod (WidgetGroupClass, "moveTo.(IL" + WidgetGroupClass + ";)V", (self, args) => {
+			foreach (var w in GroupWidgets (self))
 				JavaHost.CallVirtual ((IntPtr) args [1]!, "add.(L" + WidgetClass + ";)Z", w);
 			return Props (self) ["MovedTo"] = Props ((IntPtr) args [1]!) ["Id"];
 		});
-		JavaHost.DefineMethod (GroupClass2, "clear.()V", (self, args) => { ((List<IntPtr>) Props (self) ["widgets"]!).Clear (); return null; });
-		JavaHost.DefineMethod (GroupClass2, "cleanup.(Ljava/util/ArrayList;)V", (self, args) => Items ((IntPtr) args [0]!).RemoveAll (g => (int) JavaHost.CallVirtual ((IntPtr) g!, "size.()I")! == 0));
-		JavaHost.DefineMethod (GroupClass2, "measureWrap.(L" + Core + "LinearSystem;I)I", (self, args) =>
-			((List<IntPtr>) Props (self) ["widgets"]!).Sum (w => (int) JavaHost.CallVirtual (w, "getLength.(I)I", args [1])!));
+		JavaHost.DefineMethod (WidgetGroupClass, "clear.()V", (self, args) => { GroupWidgets (self).Clear (); return null; });
+		JavaHost.DefineMethod (WidgetGroupClass, "cleanup.(Ljava/util/ArrayList;)V", (self, args) => Items ((IntPtr) args [0]!).RemoveAll (g => (int) JavaHost.CallVirtual ((IntPtr) g!, "size.()I")! == 0));
+		JavaHost.DefineMethod (WidgetGroupClass, "measureWrap.(L" + Core + "LinearSystem;I)I", (self, args) =>
+			GroupWidgets (self).Sum (w => (int) JavaHost.CallVirtual (w, "getLength.(I)I", args [1])!));
 
 		// A run's dependency nodes, and its updates passed on to the dependency it names.
 		JavaHost.DefineMethod (RunClass, "<init>.(L" + WidgetClass + ";)V", (self, args) => {
@@ -263,7 +261,16 @@ static partial class Example {
 
 	static int groups;
 
+	static List<IntPtr> GroupWidgets (object? group) => (List<IntPtr>) Props ((IntPtr) group!) ["widgets"]!;
+
 	static IntPtr JavaItemHandle (object? item) => item is Java.Lang.Object peer ? peer.Handle : (IntPtr) item!;
+
+	// A helper's widgets: the first mWidgetsCount of its mWidgets array.
+	static List<IntPtr> HelperWidgets (IntPtr helper)
+	{
+		var array = Fields (helper).GetValueOrDefault ("mWidgets.[L" + WidgetClass + ";") as IntPtr? ?? IntPtr.Zero;
+		return array == IntPtr.Zero ? new List<IntPtr> () : Content<Array> (array).Cast<object?> ().Take (IntField (helper, "mWidgetsCount.I")).Select (JavaItemHandle).ToList ();
+	}
 
 	static object? Guide (IntPtr self, object? begin, object? end, object? percent, int behaviour)
 	{
@@ -423,7 +430,7 @@ static partial class Example {
 		avoid [3] = true;
 		var candidate = greater.GetPivotCandidate (system, avoid);
 		Console.WriteLine ($"  D2 halved {Show (equals)}, pivot besides a {pivot.Name}, candidate avoiding a {candidate.Name}, size {equals.Variables.CurrentSize}");
-		JavaHost.Get (equals.Handle).Properties ["Key"] = b.Handle;
+		Props (equals.Handle) ["Key"] = b.Handle;
 		var row2 = new ArrayRow ().CreateRowEquals (a, b, 5);
 		row2.UpdateFromRow (system, equals, true);
 		Console.WriteLine ($"  D2 a-b=5 with b from the halved row: {Show (row2)}; key of that row {equals.Key.Name}");
@@ -451,7 +458,7 @@ static partial class Example {
 		(widget.Height, widget.HorizontalBiasPercent, widget.HorizontalChainStyle, widget.HeightWrapContent) = (64, 0.25f, 2, true);
 		widget.HorizontalDimensionBehaviour = ConstraintWidget.DimensionBehaviour.MatchConstraint;
 		widget.HasBaseline = true;
-		JavaHost.Get (widget.Handle).Properties ["Width"] = 200;
+		Props (widget.Handle) ["Width"] = 200;
 		var other = JavaMade<ConstraintWidget> (WidgetClass);
 		widget.ImmediateConnect (ConstraintAnchor.Type.Left, other, ConstraintAnchor.Type.Right, 8, 2);
 		var copy = JavaMade<ConstraintWidget> (WidgetClass);
@@ -492,7 +499,7 @@ static partial class Example {
 		root.Measurer = measurer;
 		var metrics = JavaMade<Metrics> (Core + "Metrics");
 		root.FillMetrics (metrics);
-		Console.WriteLine ($"  D5 boxes laid out {boxes [0].Layouts}+{boxes [1].Layouts}; measured {JavaHost.Get (root.Handle).Properties ["Width"]}x{JavaHost.Get (root.Handle).Properties ["Height"]}; level {root.OptimizationLevel} optimize 1 {root.OptimizeFor (1)} 2 {root.OptimizeFor (2)}; rtl {root.Rtl}; measurer {root.Measurer == measurer}; system {root.System != null}; metrics {root.MMetrics == metrics}; guidelines {root.HorizontalGuidelines.Count}/{root.VerticalGuidelines.Count}");
+		Console.WriteLine ($"  D5 boxes laid out {boxes [0].Layouts}+{boxes [1].Layouts}; measured {Props (root.Handle) ["Width"]}x{Props (root.Handle) ["Height"]}; level {root.OptimizationLevel} optimize 1 {root.OptimizeFor (1)} 2 {root.OptimizeFor (2)}; rtl {root.Rtl}; measurer {root.Measurer == measurer}; system {root.System != null}; metrics {root.MMetrics == metrics}; guidelines {root.HorizontalGuidelines.Count}/{root.VerticalGuidelines.Count}");
 		JavaHost.CallVirtual (root.Handle, "updateHierarchy.()V");
 		JavaHost.CallVirtual (root.Handle, "optimizeFor.(I)Z", 256);
 		root.RemoveAllChildren ();
@@ -564,6 +571,6 @@ static partial class Example {
 		javaDependency.Update (run);
 		horizontal.Update (javaDependency);
 		Console.WriteLine ($"  D8 runs: orientation {horizontal.Orientation}/{vertical.Orientation}, wrap {horizontal.WrapSize (4)}/{vertical.WrapSize (4)}, nodes {horizontal.Start != null && vertical.End != null}, applied {Prop (boxes [0].Handle, "Applied")}; run types {string.Join (",", new [] { WidgetRun.RunType.None, WidgetRun.RunType.Start, WidgetRun.RunType.End, WidgetRun.RunType.Center }.Select (NameOf))}; managed chain applied {chain.Applied}, managed runs applied {across.Applied}+{down.Applied}");
-		Console.WriteLine ($"  D8 Java updates a managed dependency with {listener.Updates [0]?.GetType ().Name} and a managed run with {run.Updates [0]?.GetType ().Name}; a Java dependency wrapped as {javaDependency.GetType ().Name} got {JavaHost.CallLog.Last (c => c.Self == javaDependency.Handle).Member.Split ('.') [0]}; a run updated by it {Prop (horizontal.Handle, "UpdatedBy") is IntPtr by && by == javaDependency.Handle}");
+		Console.WriteLine ($"  D8 Java updates a managed dependency with {listener.Updates [0]?.GetType ().Name} and a managed run with {run.Updates [0]?.GetType ().Name}; a Java dependency wrapped as {javaDependency.GetType ().Name} got {LastCall (javaDependency.Handle)}; a run updated by it {Prop (horizontal.Handle, "UpdatedBy") is IntPtr by && by == javaDependency.Handle}");
 	}
 }

@@ -18,19 +18,18 @@ static partial class Example {
 	const string MotionWidgetClass = Core + "motion/MotionWidget";
 	const string KeyClass = Core + "motion/key/MotionKey";
 	const string PathsClass = Core + "motion/MotionPaths";
-	const string VariableClass2 = Core + "motion/CustomVariable";
+	const string CustomVariableClass = Core + "motion/CustomVariable";
 	const string AttributeClass = Core + "motion/CustomAttribute";
 	const string CurveClass = Core + "motion/utils/CurveFit";
 	const string TypedValuesClass = Core + "motion/utils/TypedValues";
 	const string FrameClass = Core + "state/WidgetFrame";
 	const string ElementClass = Core + "parser/CLElement";
-	const string ContainerClass2 = Core + "parser/CLContainer";
+	const string ParserContainerClass = Core + "parser/CLContainer";
 	const string ObjectClass = Core + "parser/CLObject";
 	// The custom value types, as the Java side numbers them.
 	const int TypeInt = 900, TypeFloat = 901, TypeColor = 902, TypeString = 903, TypeBoolean = 904;
 
 	static string Text (object? javaString) => JNIEnv.GetString ((IntPtr) javaString!, JniHandleOwnership.DoNotTransfer)!;
-	static T Content<T> (object? javaArray) => (T) JavaHost.Get ((IntPtr) javaArray!).Content!;
 	static int Int (IntPtr self, string name) => (int) Prop (self, name, 0)!;
 	static float Float (IntPtr self, string name) => Convert.ToSingle (Prop (self, name, 0f));
 
@@ -42,7 +41,7 @@ static partial class Example {
 	static Dictionary<string, IntPtr> Customs (IntPtr self) => (Dictionary<string, IntPtr>) (Prop (self, "custom") ?? (Props (self) ["custom"] = new Dictionary<string, IntPtr> ()));
 	static object? AddCustom (IntPtr self, object? name, int type, string signature, object? value)
 	{
-		Customs (self) [Text (name)] = JavaHost.NewObject (VariableClass2, "(Ljava/lang/String;I" + signature + ")V", name, type, value);
+		Customs (self) [Text (name)] = JavaHost.NewObject (CustomVariableClass, "(Ljava/lang/String;I" + signature + ")V", name, type, value);
 		return null;
 	}
 	static IntPtr CustomNames (IntPtr self) => JavaHost.Allocate ("java/util/HashSet", Customs (self).Keys.Select (k => (object?) JNIEnv.NewString (k)).ToList ());
@@ -73,7 +72,7 @@ static partial class Example {
 		JavaHost.DefineMethod (MotionWidgetClass, "getValueAttributes.(I)F", (self, args) => Prop (self, "value:" + args [0], float.NaN));
 		JavaHost.DefineMethod (MotionWidgetClass, "setCustomAttribute.(Ljava/lang/String;IF)V", (self, a) => AddCustom (self, a [0], (int) a [1]!, "F", a [2]));
 		JavaHost.DefineMethod (MotionWidgetClass, "setCustomAttribute.(Ljava/lang/String;II)V", (self, a) => AddCustom (self, a [0], (int) a [1]!, "I", a [2]));
-		JavaHost.DefineMethod (MotionWidgetClass, "getCustomAttribute.(Ljava/lang/String;)L" + VariableClass2 + ";", (self, args) => Customs (self).GetValueOrDefault (Text (args [0])));
+		JavaHost.DefineMethod (MotionWidgetClass, "getCustomAttribute.(Ljava/lang/String;)L" + CustomVariableClass + ";", (self, args) => Customs (self).GetValueOrDefault (Text (args [0])));
 		JavaHost.DefineMethod (MotionWidgetClass, "getCustomAttributeNames.()Ljava/util/Set;", (self, args) => CustomNames (self));
 
 		// A motion between the start and end bounds of its view, with keys it sets up.
@@ -101,8 +100,8 @@ static partial class Example {
 		JavaHost.DefineMethod (MotionClass, "getKeyFramePositions.([I[F)I", (self, args) => {
 			var keys = (List<IntPtr>) Prop (self, "keys", new List<IntPtr> ())!;
 			for (int i = 0; i < keys.Count; i++) {
-				Content<int []> (args [0]) [i] = (int) (Fields (keys [i]).GetValueOrDefault ("mType.I") ?? 0);
-				Content<float []> (args [1]) [i] = (int) (Fields (keys [i]).GetValueOrDefault ("mFramePosition.I") ?? 0) / 100f;
+				Content<int []> (args [0]) [i] = IntField (keys [i], "mType.I");
+				Content<float []> (args [1]) [i] = IntField (keys [i], "mFramePosition.I") / 100f;
 			}
 			return keys.Count;
 		});
@@ -119,29 +118,29 @@ static partial class Example {
 			return (float) args [1]! < 1;
 		});
 		JavaHost.DefineMethod (KeyClass, "setFramePosition.(I)V", (self, args) => Fields (self) ["mFramePosition.I"] = args [0]);
-		JavaHost.DefineMethod (KeyClass, "getFramePosition.()I", (self, args) => Fields (self).GetValueOrDefault ("mFramePosition.I") ?? 0);
+		JavaHost.DefineMethod (KeyClass, "getFramePosition.()I", (self, args) => IntField (self, "mFramePosition.I"));
 		JavaHost.DefineMethod (PathsClass, "<init>.(IIL" + Core + "motion/key/MotionKeyPosition;L" + PathsClass + ";L" + PathsClass + ";)V", (self, args) =>
-			Props (self) ["Position"] = (int) (Fields ((IntPtr) args [2]!).GetValueOrDefault ("mFramePosition.I") ?? 0) / 100f);
+			Props (self) ["Position"] = IntField ((IntPtr) args [2]!, "mFramePosition.I") / 100f);
 		JavaHost.DefineMethod (PathsClass, "compareTo.(L" + PathsClass + ";)I", (self, args) => Math.Sign (Float (self, "Position") - Float ((IntPtr) args [0]!, "Position")));
 
 		// Custom values: a colour is four channels to interpolate, any other value one.
-		JavaHost.DefineMethod (VariableClass2, "<init>.(Ljava/lang/String;IF)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) ["FloatValue"]) = (a [0], a [1], a [2]));
-		JavaHost.DefineMethod (VariableClass2, "<init>.(Ljava/lang/String;II)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) [(int) a [1]! == TypeColor ? "ColorValue" : "IntegerValue"]) = (a [0], a [1], a [2]));
-		JavaHost.DefineMethod (VariableClass2, "<init>.(Ljava/lang/String;IZ)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) ["BooleanValue"]) = (a [0], a [1], a [2]));
-		JavaHost.DefineMethod (VariableClass2, "<init>.(Ljava/lang/String;ILjava/lang/String;)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) ["StringValue"]) = (a [0], a [1], a [2]));
-		JavaHost.DefineMethod (VariableClass2, "isContinuous.()Z", (self, args) => Int (self, "Type") is not TypeString and not TypeBoolean);
-		JavaHost.DefineMethod (VariableClass2, "numberOfInterpolatedValues.()I", (self, args) => Int (self, "Type") == TypeColor ? 4 : 1);
-		JavaHost.DefineMethod (VariableClass2, "getValuesToInterpolate.([F)V", (self, args) => {
+		JavaHost.DefineMethod (CustomVariableClass, "<init>.(Ljava/lang/String;IF)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) ["FloatValue"]) = (a [0], a [1], a [2]));
+		JavaHost.DefineMethod (CustomVariableClass, "<init>.(Ljava/lang/String;II)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) [(int) a [1]! == TypeColor ? "ColorValue" : "IntegerValue"]) = (a [0], a [1], a [2]));
+		JavaHost.DefineMethod (CustomVariableClass, "<init>.(Ljava/lang/String;IZ)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) ["BooleanValue"]) = (a [0], a [1], a [2]));
+		JavaHost.DefineMethod (CustomVariableClass, "<init>.(Ljava/lang/String;ILjava/lang/String;)V", (self, a) => (Props (self) ["Name"], Props (self) ["Type"], Props (self) ["StringValue"]) = (a [0], a [1], a [2]));
+		JavaHost.DefineMethod (CustomVariableClass, "isContinuous.()Z", (self, args) => Int (self, "Type") is not TypeString and not TypeBoolean);
+		JavaHost.DefineMethod (CustomVariableClass, "numberOfInterpolatedValues.()I", (self, args) => Int (self, "Type") == TypeColor ? 4 : 1);
+		JavaHost.DefineMethod (CustomVariableClass, "getValuesToInterpolate.([F)V", (self, args) => {
 			var values = Int (self, "Type") == TypeColor ? Channels (Int (self, "ColorValue")) : new [] { Int (self, "Type") == TypeInt ? Int (self, "IntegerValue") : Float (self, "FloatValue") };
 			values.CopyTo (Content<float []> (args [0]), 0);
 			return null;
 		});
-		JavaHost.DefineMethod (VariableClass2, "setValue.([F)V", (self, args) => Int (self, "Type") == TypeColor ? Props (self) ["ColorValue"] = Color (Content<float []> (args [0])) : Props (self) ["FloatValue"] = Content<float []> (args [0]) [0]);
-		JavaHost.DefineMethod (VariableClass2, "getInterpolatedColor.([F)I", (self, args) => Color (Content<float []> (args [0])));
-		JavaHost.DefineMethod (VariableClass2, "colorString.(I)Ljava/lang/String;", (self, args) => JNIEnv.NewString ("#" + ((int) args [0]!).ToString ("x8")));
-		JavaHost.DefineMethod (VariableClass2, "rgbaTocColor.(FFFF)I", (self, args) => Color (new [] { (float) args [0]!, (float) args [1]!, (float) args [2]!, (float) args [3]! }));
-		JavaHost.DefineMethod (VariableClass2, "copy.()L" + VariableClass2 + ";", (self, args) => {
-			var copy = JavaHost.Allocate (VariableClass2);
+		JavaHost.DefineMethod (CustomVariableClass, "setValue.([F)V", (self, args) => Int (self, "Type") == TypeColor ? Props (self) ["ColorValue"] = Color (Content<float []> (args [0])) : Props (self) ["FloatValue"] = Content<float []> (args [0]) [0]);
+		JavaHost.DefineMethod (CustomVariableClass, "getInterpolatedColor.([F)I", (self, args) => Color (Content<float []> (args [0])));
+		JavaHost.DefineMethod (CustomVariableClass, "colorString.(I)Ljava/lang/String;", (self, args) => JNIEnv.NewString ("#" + ((int) args [0]!).ToString ("x8")));
+		JavaHost.DefineMethod (CustomVariableClass, "rgbaTocColor.(FFFF)I", (self, args) => Color (new [] { (float) args [0]!, (float) args [1]!, (float) args [2]!, (float) args [3]! }));
+		JavaHost.DefineMethod (CustomVariableClass, "copy.()L" + CustomVariableClass + ";", (self, args) => {
+			var copy = JavaHost.Allocate (CustomVariableClass);
 			foreach (var p in Props (self))
 				Props (copy) [p.Key] = p.Value;
 			return copy;
@@ -199,33 +198,33 @@ static partial class Example {
 		JavaHost.DefineMethod (ElementClass, "content.()Ljava/lang/String;", (self, args) => JNIEnv.NewString (ElementText (self)));
 		JavaHost.DefineMethod (ElementClass, "getInt.()I", (self, args) => int.Parse (ElementText (self)));
 		JavaHost.DefineMethod (ElementClass, "getFloat.()F", (self, args) => float.Parse (ElementText (self), System.Globalization.CultureInfo.InvariantCulture));
-		JavaHost.DefineMethod (ElementClass, "setContainer.(L" + ContainerClass2 + ";)V", (self, args) => Props (self) ["Container"] = args [0]);
+		JavaHost.DefineMethod (ElementClass, "setContainer.(L" + ParserContainerClass + ";)V", (self, args) => Props (self) ["Container"] = args [0]);
 		JavaHost.DefineMethod (ElementClass, "toJSON.()Ljava/lang/String;", (self, args) => JNIEnv.NewString (Json (self)));
 		JavaHost.DefineMethod (ObjectClass, "toJSON.()Ljava/lang/String;", (self, args) => JNIEnv.NewString (Json (self)));
 		JavaHost.DefineMethod (ObjectClass, "allocate.([C)L" + ObjectClass + ";", (self, args) => JavaHost.NewObject (ObjectClass, "([C)V", args [0]));
 		JavaHost.DefineMethod (ObjectClass, "iterator.()Ljava/util/Iterator;", (self, args) => JavaHost.Allocate ("java/util/Iterator", Entries (self).Select (e => (object?) e.element).ToList ()));
 		JavaHost.DefineMethod ("java/util/Iterator", "hasNext.()Z", (self, args) => Int (self, "cursor") < Content<List<object?>> (self).Count);
 		JavaHost.DefineMethod ("java/util/Iterator", "next.()Ljava/lang/Object;", (self, args) => Content<List<object?>> (self) [(int) (Props (self) ["cursor"] = Int (self, "cursor") + 1) - 1]);
-		JavaHost.DefineMethod (ContainerClass2, "add.(L" + ElementClass + ";)V", (self, args) => {
+		JavaHost.DefineMethod (ParserContainerClass, "add.(L" + ElementClass + ";)V", (self, args) => {
 			Entries (self).Add ((null, (IntPtr) args [0]!));
-			return JavaHost.CallVirtual ((IntPtr) args [0]!, "setContainer.(L" + ContainerClass2 + ";)V", self);
+			return JavaHost.CallVirtual ((IntPtr) args [0]!, "setContainer.(L" + ParserContainerClass + ";)V", self);
 		});
-		JavaHost.DefineMethod (ContainerClass2, "put.(Ljava/lang/String;L" + ElementClass + ";)V", (self, args) => {
+		JavaHost.DefineMethod (ParserContainerClass, "put.(Ljava/lang/String;L" + ElementClass + ";)V", (self, args) => {
 			Entries (self).RemoveAll (e => e.name == Text (args [0]));
 			Entries (self).Add ((Text (args [0]), (IntPtr) args [1]!));
-			return JavaHost.CallVirtual ((IntPtr) args [1]!, "setContainer.(L" + ContainerClass2 + ";)V", self);
+			return JavaHost.CallVirtual ((IntPtr) args [1]!, "setContainer.(L" + ParserContainerClass + ";)V", self);
 		});
-		JavaHost.DefineMethod (ContainerClass2, "remove.(Ljava/lang/String;)V", (self, args) => Entries (self).RemoveAll (e => e.name == Text (args [0])));
-		JavaHost.DefineMethod (ContainerClass2, "size.()I", (self, args) => Entries (self).Count);
-		JavaHost.DefineMethod (ContainerClass2, "has.(Ljava/lang/String;)Z", (self, args) => Entry (self, args [0]) != IntPtr.Zero);
-		JavaHost.DefineMethod (ContainerClass2, "names.()Ljava/util/ArrayList;", (self, args) => JavaHost.Allocate ("java/util/ArrayList", Entries (self).Where (e => e.name != null).Select (e => (object?) JNIEnv.NewString (e.name)).ToList ()));
-		JavaHost.DefineMethod (ContainerClass2, "get.(I)L" + ElementClass + ";", (self, args) => Entries (self) [(int) args [0]!].element);
+		JavaHost.DefineMethod (ParserContainerClass, "remove.(Ljava/lang/String;)V", (self, args) => Entries (self).RemoveAll (e => e.name == Text (args [0])));
+		JavaHost.DefineMethod (ParserContainerClass, "size.()I", (self, args) => Entries (self).Count);
+		JavaHost.DefineMethod (ParserContainerClass, "has.(Ljava/lang/String;)Z", (self, args) => Entry (self, args [0]) != IntPtr.Zero);
+		JavaHost.DefineMethod (ParserContainerClass, "names.()Ljava/util/ArrayList;", (self, args) => JavaHost.Allocate ("java/util/ArrayList", Entries (self).Where (e => e.name != null).Select (e => (object?) JNIEnv.NewString (e.name)).ToList ()));
+		JavaHost.DefineMethod (ParserContainerClass, "get.(I)L" + ElementClass + ";", (self, args) => Entries (self) [(int) args [0]!].element);
 		foreach (var get in new [] { "get", "getOrNull", "getObject", "getObjectOrNull" })
-			JavaHost.DefineMethod (ContainerClass2, get + ".(Ljava/lang/String;)L" + (get.StartsWith ("getObject") ? ObjectClass : ElementClass) + ";", (self, args) => Entry (self, args [0]));
-		JavaHost.DefineMethod (ContainerClass2, "getInt.(Ljava/lang/String;)I", (self, args) => JavaHost.CallVirtual (Entry (self, args [0]), "getInt.()I"));
-		JavaHost.DefineMethod (ContainerClass2, "getFloat.(Ljava/lang/String;)F", (self, args) => JavaHost.CallVirtual (Entry (self, args [0]), "getFloat.()F"));
-		JavaHost.DefineMethod (ContainerClass2, "getString.(Ljava/lang/String;)Ljava/lang/String;", (self, args) => JavaHost.CallVirtual (Entry (self, args [0]), "content.()Ljava/lang/String;"));
-		JavaHost.DefineMethod (ContainerClass2, "getBoolean.(Ljava/lang/String;)Z", (self, args) => ElementText (Entry (self, args [0])) == "true");
+			JavaHost.DefineMethod (ParserContainerClass, get + ".(Ljava/lang/String;)L" + (get.StartsWith ("getObject") ? ObjectClass : ElementClass) + ";", (self, args) => Entry (self, args [0]));
+		JavaHost.DefineMethod (ParserContainerClass, "getInt.(Ljava/lang/String;)I", (self, args) => JavaHost.CallVirtual (Entry (self, args [0]), "getInt.()I"));
+		JavaHost.DefineMethod (ParserContainerClass, "getFloat.(Ljava/lang/String;)F", (self, args) => JavaHost.CallVirtual (Entry (self, args [0]), "getFloat.()F"));
+		JavaHost.DefineMethod (ParserContainerClass, "getString.(Ljava/lang/String;)Ljava/lang/String;", (self, args) => JavaHost.CallVirtual (Entry (self, args [0]), "content.()Ljava/lang/String;"));
+		JavaHost.DefineMethod (ParserContainerClass, "getBoolean.(Ljava/lang/String;)Z", (self, args) => ElementText (Entry (self, args [0])) == "true");
 	}
 
 	// Managed subclasses and implementations: Java reaches each through its n_ callbacks.
@@ -343,7 +342,7 @@ static partial class Example {
 		JavaHost.Get (keyPosition.Handle).Fields ["mFramePosition.I"] = 25;
 		var early = new MotionPaths (400, 200, keyPosition, null, null);
 		var later = new LaterFirst ();
-		JavaHost.Get (later.Handle).Properties ["Position"] = 0.75f;
+		Props (later.Handle) ["Position"] = 0.75f;
 		Console.WriteLine ($"  D9 widget custom {string.Join (",", view.CustomAttributeNames)} = {view.GetCustomAttribute ("elevation").FloatValue}, value 303 {view.GetValueAttributes (303)}; Java asks a managed motion for centre x {JavaHost.CallVirtual (traced.Handle, "getCenterX.()F")}, a managed widget for the id of alpha {JavaHost.CallVirtual (label.Handle, "getId.(Ljava/lang/String;)I", JNIEnv.NewString ("alpha"))}; paths at 0.25 vs 0.75 {early.CompareTo (later)}, managed the other way {JavaHost.CallVirtual (later.Handle, "compareTo.(L" + PathsClass + ";)I", early.Handle)}");
 
 		// D10: custom values set, read and interpolated.
@@ -377,8 +376,8 @@ static partial class Example {
 		var steps = new Steps ();
 		var javaArray = JNIEnv.NewArray (new double [1]);
 		JavaHost.CallVirtual (steps.Handle, "getPos.(D[D)V", 1.7, javaArray);
-		var javaTimes = (double []) JavaHost.Get ((IntPtr) JavaHost.CallVirtual (steps.Handle, "getTimePoints.()[D")!).Content!;
-		Console.WriteLine ($"  D11 Java reads a managed curve at 1.7: {((double []) JavaHost.Get (javaArray).Content!) [0]} (copied back into Java's array), y {JavaHost.CallVirtual (steps.Handle, "getPos.(DI)D", 2.2, 0)}, time points {string.Join (",", javaTimes)}");
+		var javaTimes = Content<double []> (JavaHost.CallVirtual (steps.Handle, "getTimePoints.()[D"));
+		Console.WriteLine ($"  D11 Java reads a managed curve at 1.7: {Content<double []> (javaArray) [0]} (copied back into Java's array), y {JavaHost.CallVirtual (steps.Handle, "getPos.(DI)D", 2.2, 0)}, time points {string.Join (",", javaTimes)}");
 
 		// D12: a rectangle's fields and centre; typed values over a Java object and in managed code.
 		var rect = new FloatRect { Left = 10, Top = 20, Right = 50, Bottom = 40 };
@@ -423,7 +422,7 @@ static partial class Example {
 		Console.WriteLine ($"  D14 Java asks a managed container if it has hidden: {JavaHost.CallVirtual (strict.Handle, "has.(Ljava/lang/String;)Z", JNIEnv.NewString ("hidden"))}, though it holds {JavaHost.CallVirtual (strict.Handle, "size.()I")} entry");
 	}
 
-	static int FrameField (IntPtr frame, string side) => (int) (Fields (frame).GetValueOrDefault (side + ".I") ?? 0);
+	static int FrameField (IntPtr frame, string side) => IntField (frame, side + ".I");
 
 	static double [] Point (IntPtr curve, double t)
 	{

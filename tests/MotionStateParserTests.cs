@@ -185,7 +185,9 @@ public class MotionStateParserTests {
 		Assert.Equal (new object? [] { 10, 20, frame.Handle, start.Handle, end.Handle, transition.Handle, 0.25f }, call.Arguments);
 
 		start.AddCustomColor ("tint", 0x00ff00);
-		Assert.Equal (new object? [] { "tint", 0x00ff00 }, new [] { Text (Last (start.Handle, "addCustomColor.(Ljava/lang/String;I)V").Arguments [0]), Last (start.Handle, "addCustomColor.(Ljava/lang/String;I)V").Arguments [1] });
+		var added = Last (start.Handle, "addCustomColor.(Ljava/lang/String;I)V");
+		Assert.Equal ("tint", Text (added.Arguments [0]));
+		Assert.Equal (0x00ff00, added.Arguments [1]);
 		var builder = Java.Lang.Object.GetObject<Java.Lang.StringBuilder> (JavaHost.Allocate ("java/lang/StringBuilder", new System.Text.StringBuilder ()), JniHandleOwnership.DoNotTransfer)!;
 		JavaHost.DefineMethod (Core + "state/WidgetFrame", "serialize.(Ljava/lang/StringBuilder;Z)Ljava/lang/StringBuilder;", (self, args) => {
 			((System.Text.StringBuilder) JavaHost.Get ((IntPtr) args [0]!).Content!).Append ("phone " + args [1]);

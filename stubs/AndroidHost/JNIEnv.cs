@@ -39,7 +39,7 @@ namespace Android.Runtime {
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
 		public JValue (float value) { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
-		public JValue (IJavaObject? value) { this.value = new JniArgumentValue (value?.Handle ?? IntPtr.Zero); }
+		public JValue (IJavaObject? value) { this.value = new JniArgumentValue (JNIEnv.ToLocalJniHandle (value)); }
 	}
 
 	public static class JNINativeWrapper {

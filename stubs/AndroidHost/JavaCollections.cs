@@ -80,12 +80,7 @@ namespace Android.Runtime {
 
 		public static new IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList<T>? items)
-		{
-			if (items is IJavaObject list)
-				return list.Handle;
-			return items == null ? IntPtr.Zero : JavaHost.Allocate ("java/util/ArrayList", items.Select (x => (object?) JavaItems.ToJava (x)).ToList ());
-		}
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
 
 		public new T this [int index] { get => JavaItems.FromJava<T> (Items [index]); set => Items [index] = JavaItems.ToJava (value); }
 		public void Add (T item) => Items.Add (JavaItems.ToJava (item));
