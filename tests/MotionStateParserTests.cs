@@ -29,6 +29,12 @@ public class MotionStateParserTests {
 		public override int GetId (string? name) => name!.Length;
 	}
 
+	class KeptMotion : Motion {
+		public MotionKey? Added;
+		public KeptMotion () : base (new MotionWidget ()) {}
+		public override void AddKey (MotionKey? key) => Added = key;
+	}
+
 	class Variable : CustomVariable {
 		public Variable () : base ("v", 901, 1f) {}
 		public override int NumberOfInterpolatedValues () => 7;
@@ -90,6 +96,13 @@ public class MotionStateParserTests {
 		Assert.Equal (new [] { "values 0" }, key.Seen);
 		Assert.Equal (5, JavaHost.CallVirtual (key.Handle, "getId.(Ljava/lang/String;)I", JNIEnv.NewString ("alpha")));
 		Assert.IsType<Key> (Java.Lang.Object.GetObject<MotionKey> ((IntPtr) JavaHost.CallVirtual (key.Handle, "clone.()L" + Core + "motion/key/MotionKey;")!, JniHandleOwnership.DoNotTransfer));
+
+		// Java hands a key it made to a managed motion: the override gets a key whose getId is Java's.
+		var kept = new KeptMotion ();
+		var javaKey = JavaHost.Allocate (Core + "motion/key/MotionKey");
+		JavaHost.CallVirtual (kept.Handle, "addKey.(L" + Core + "motion/key/MotionKey;)V", javaKey);
+		kept.Added!.GetId ("alpha");
+		Assert.Equal ("alpha", Text (Last (javaKey, "getId.(Ljava/lang/String;)I").Arguments [0]));
 	}
 
 	[Fact]

@@ -67,7 +67,8 @@ public class PreferenceTests {
 	{
 		var group = new Group ();
 		var child = new PreferenceCategory (context);
-		JavaHost.DefineMethod (GroupClass, "getPreference.(I)Landroidx/preference/Preference;", (self, args) => (int) args [0]! == 0 ? child.Handle : IntPtr.Zero);
+		var nested = JavaHost.Allocate (GroupClass);
+		JavaHost.DefineMethod (GroupClass, "getPreference.(I)Landroidx/preference/Preference;", (self, args) => (int) args [0]! == 0 ? child.Handle : (int) args [0]! == 1 ? nested : IntPtr.Zero);
 		JavaHost.DefineMethod (GroupClass, "findPreference.(Ljava/lang/CharSequence;)Landroidx/preference/Preference;", (self, args) => Text (args [0]) == "child" ? child.Handle : IntPtr.Zero);
 		JavaHost.DefineMethod (GroupClass, "removePreference.(Landroidx/preference/Preference;)Z", (self, args) => (IntPtr) args [0]! == child.Handle);
 		JavaHost.DefineMethod (GroupClass, "getPreferenceCount.()I", (self, args) => 1);
@@ -80,6 +81,9 @@ public class PreferenceTests {
 		Assert.Null (group.FindPreference ((string?) null));
 		Assert.Equal (IntPtr.Zero, Last (group).Arguments [0]);
 		Assert.Equal (1, group.PreferenceCount);
+		// A group Java made and nested comes back wrapped, and its count is asked of Java.
+		var javaGroup = (PreferenceGroup) group.GetPreference (1)!;
+		Assert.Equal ((1, nested, "getPreferenceCount.()I"), (javaGroup.PreferenceCount, JavaHost.CallLog.Last ().Self, JavaHost.CallLog.Last ().Member));
 		Assert.True (group.RemovePreference (child));
 		Assert.False (group.RemovePreference (null));
 		group.RemovePreferenceRecursively ("child");
@@ -125,16 +129,18 @@ public class PreferenceTests {
 		group.OnExpandButtonClickListener = listener;
 		JavaHost.CallVirtual (group.OnExpandButtonClickListener!.Handle, "onExpandButtonClick.()V");
 		Assert.Equal (1, listener.Clicks);
+
+		// Java checks the managed listener, then sets one it made: it comes back wrapped and its click goes to Java.
+		var javaListener = JavaHost.Allocate ("androidx/preference/PreferenceGroup$OnExpandButtonClickListener");
+		Assert.True (JNIEnv.IsInstanceOf (listener.Handle, JNIEnv.GetObjectClass (javaListener)));
+		JavaHost.CallVirtual (group.Handle, "setOnExpandButtonClickListener.(Landroidx/preference/PreferenceGroup$OnExpandButtonClickListener;)V", javaListener);
+		group.OnExpandButtonClickListener!.OnExpandButtonClick ();
+		Assert.Equal ((javaListener, "onExpandButtonClick.()V"), (JavaHost.CallLog.Last ().Self, JavaHost.CallLog.Last ().Member));
 	}
 
 	[Fact]
-	public void JavaListenerIsWrappedByTheInvokerAndANonListenerIsRefused ()
+	public void TheListenerInvokerRefusesANonListener ()
 	{
-		var javaListener = JavaHost.Allocate ("androidx/preference/PreferenceGroup$OnExpandButtonClickListener");
-		var wrapped = Java.Lang.Object.GetObject<PreferenceGroup.IOnExpandButtonClickListener> (javaListener, JniHandleOwnership.DoNotTransfer)!;
-		wrapped.OnExpandButtonClick ();
-		Assert.Equal ((javaListener, "onExpandButtonClick.()V"), (JavaHost.CallLog.Last ().Self, JavaHost.CallLog.Last ().Member));
-
 		var bundle = new Android.OS.Bundle ();
 		var error = Record.Exception (() => Java.Lang.Object.GetObject<PreferenceGroup.IOnExpandButtonClickListener> (bundle.Handle, JniHandleOwnership.DoNotTransfer));
 		Assert.IsType<InvalidCastException> (error?.GetBaseException ());

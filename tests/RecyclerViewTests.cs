@@ -23,6 +23,11 @@ public class RecyclerViewTests {
 		protected override void OnTargetFound (Android.Views.View? view, RecyclerView.State? state, Action action) => Seen = new object? [] { view, state, action };
 	}
 
+	class Step : RecyclerView.SmoothScroller.Action {
+		public Step (IntPtr handle) : base (handle, JniHandleOwnership.DoNotTransfer) {}
+		public override int Duration { get => 250; set {} }
+	}
+
 	static void Invoke (RecyclerView.SmoothScroller scroller, string name, params object?[] args)
 	{
 		typeof (RecyclerView.SmoothScroller).GetMethod (name, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (scroller, args);
@@ -86,6 +91,8 @@ public class RecyclerViewTests {
 		Assert.Equal (new object [] { 1, 2, 3, IntPtr.Zero }, JavaHost.CallLog.Last ().Arguments);
 		action.JumpTo (9);
 		Assert.Equal (("jumpTo.(I)V", 9), (JavaHost.CallLog.Last ().Member, JavaHost.CallLog.Last ().Arguments [0]));
+		var step = new Step (JavaHost.Allocate (JavaHost.JavaClassOf (typeof (Step))));
+		Assert.Equal (250, JavaHost.CallVirtual (step.Handle, "getDuration.()I"));
 
 		var state = new RecyclerView.State ();
 		JavaHost.Get (state.Handle).Properties ["ItemCount"] = 40;

@@ -1118,4 +1118,31 @@ namespace AndroidX.Preference {
 			}
 		}
 	}
+
+	/// <summary>
+	/// Wraps Java instances of the abstract class that have no managed subclass, such as a group
+	/// Java made and nested, so the runtime can still create a managed peer for them.
+	/// </summary>
+	[global::Android.Runtime.Register ("androidx/preference/PreferenceGroup", DoNotGenerateAcw=true)]
+	internal class PreferenceGroupInvoker : PreferenceGroup {
+
+		/// <summary>
+		/// Its own member table keyed to the invoker type, so inherited calls resolve against the
+		/// Java class directly.
+		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("androidx/preference/PreferenceGroup", typeof (PreferenceGroupInvoker));
+
+		/// <summary>
+		/// Created only by the runtime for an existing Java handle; it never starts a new Java
+		/// instance.
+		/// </summary>
+		public PreferenceGroupInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+	}
 }

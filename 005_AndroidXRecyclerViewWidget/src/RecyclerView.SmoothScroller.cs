@@ -240,6 +240,7 @@ namespace AndroidX.RecyclerView.Widget
             [global::Android.Runtime.Register ("androidx/recyclerview/widget/RecyclerView$SmoothScroller$Action", DoNotGenerateAcw=true)]
             public partial class Action : global::Java.Lang.Object {
 
+                static Delegate cb_getDuration;
                 static Delegate cb_setDuration_I;
                 static Delegate cb_getDx;
                 static Delegate cb_setDx_I;
@@ -301,6 +302,20 @@ namespace AndroidX.RecyclerView.Widget
                 /// keeps the marshalling thunk from being collected while Java still holds the
                 /// native pointer to it.
                 /// </summary>
+                static Delegate GetGetDurationHandler ()
+                {
+                    if (cb_getDuration == null)
+                        cb_getDuration = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetDuration);
+                    return cb_getDuration;
+                }
+
+                static int n_GetDuration (IntPtr jnienv, IntPtr native__this)
+                {
+                    var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.SmoothScroller.Action> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                    // Returns the managed value, so an override of Duration answers Java's getDuration.
+                    return __this.Duration;
+                }
+
                 static Delegate GetSetDuration_IHandler ()
                 {
                     if (cb_setDuration_I == null)

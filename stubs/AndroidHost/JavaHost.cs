@@ -135,13 +135,13 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// The Java class of a managed type: its [Register] name for a bound type, else a callable
-		/// wrapper class of its own whose superclass is the nearest registered base.
+		/// The Java class of a managed type: its [Register] name for a bound type or interface, else a
+		/// callable wrapper class of its own whose superclass is the nearest registered base.
 		/// </summary>
 		public static string JavaClassOf (Type type)
 		{
 			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-			if (reg != null && reg.DoNotGenerateAcw)
+			if (reg != null && (reg.DoNotGenerateAcw || type.IsInterface))
 				return reg.Name;
 			var name = reg?.Name ?? "acw/" + type.FullName!.Replace ('.', '/').Replace ('+', '$');
 			lock (gate) managedSubclasses [name] = type;

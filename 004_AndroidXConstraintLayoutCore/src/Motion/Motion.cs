@@ -109,8 +109,8 @@ namespace AndroidX.ConstraintLayout.Core.Motion
 		}
 
 		/// <summary>
-		/// Java calls this through a native function pointer, so the cdecl convention must match
-		/// what the JNI side expects for this delegate type.
+		/// Java calls this as the registered native method, through the delegate the handler above
+		/// returns.
 		/// </summary>
 		static int n_GetAnimateRelativeTo (nint jnienv, nint native__this)
 		{
