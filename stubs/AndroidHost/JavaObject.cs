@@ -137,16 +137,11 @@ namespace Java.Util {
 
 	[Register ("java/util/Iterator", DoNotGenerateAcw=true)]
 	public interface IIterator : IJavaObject {
-		bool HasNext ();
-		Java.Lang.Object? Next ();
 	}
 
-	// Wraps a Java iterator (GetObject<IIterator>); each call goes to the Java object.
+	// Wraps a Java iterator (GetObject<IIterator>); the host's plain peer for the interface.
 	[Register ("java/util/Iterator", DoNotGenerateAcw=true)]
 	internal sealed class IIteratorInvoker : Java.Lang.Object, IIterator {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Iterator", typeof (IIteratorInvoker));
 		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public unsafe bool HasNext () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasNext.()Z", this, null);
-		public unsafe Java.Lang.Object? Next () => GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod ("next.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
