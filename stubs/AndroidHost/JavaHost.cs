@@ -271,8 +271,7 @@ namespace Android.Runtime {
 
 		public static string? RegisteredName (Type type)
 		{
-			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-			return reg == null ? null : reg.DoNotGenerateAcw ? reg.Name : JavaHost.JavaClassOf (type);
+			return type.GetCustomAttribute<RegisterAttribute> (false) == null ? null : JavaHost.JavaClassOf (type);
 		}
 
 		static void Scan ()
