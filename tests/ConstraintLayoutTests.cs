@@ -280,6 +280,8 @@ public class ConstraintLayoutTests {
 		run.Orientation = 0;
 		Assert.Equal (0, JavaHost.Get (run.Handle).Fields ["orientation.I"]);
 		Assert.NotSame (WidgetRun.RunType.Start, WidgetRun.RunType.End);
+		WidgetRun.RunType.ValueOf ("START");
+		Assert.Equal ("valueOf.(Ljava/lang/String;)L" + Core + "widgets/analyzer/WidgetRun$RunType;", JavaHost.CallLog.Last (c => c.ClassName == Core + "widgets/analyzer/WidgetRun$RunType").Member);
 
 		var managed = new Dependency ();
 		JavaHost.CallVirtual (managed.Handle, "update.(L" + Core + "widgets/analyzer/Dependency;)V", run.Handle);

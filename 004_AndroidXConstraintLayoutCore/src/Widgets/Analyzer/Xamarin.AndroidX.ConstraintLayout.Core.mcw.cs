@@ -765,12 +765,12 @@ namespace AndroidX.ConstraintLayout.Core.Widgets.Analyzer {
 			/// </summary>
 			internal RunType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.core.widgets.analyzer']/class[@name='WidgetRun.RunType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Landroidx/constraintlayout/core/widgets/analyzer/WidgetRun$RunType;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				// The signature returns java.lang.Enum, so callers get a Java.Lang.Enum and must
-				// cast it to RunType.
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				// The managed signature returns Java.Lang.Enum, so callers get a Java.Lang.Enum and
+				// must cast it to RunType.
+				const string __id = "valueOf.(Ljava/lang/String;)Landroidx/constraintlayout/core/widgets/analyzer/WidgetRun$RunType;";
 				// NewString copies the managed string into a new Java string held as a local
 				// reference, which the finally block deletes.
 				IntPtr native_name = JNIEnv.NewString (name);
